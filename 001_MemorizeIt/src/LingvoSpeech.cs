@@ -1,0 +1,259 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization.Formatters.Binary;
+
+
+namespace MemorizeIt
+{
+    [Serializable()]
+    public class LingvoSpeechDatabase
+    {
+        public string lingvoDictFilename;
+        public UInt32 oggBase;              // starting of .ogg file
+
+        public Hashtable words;
+    };
+
+    [Serializable()]
+    public class SpeechDataInfo      
+    {
+        public SpeechDataInfo(UInt32 pos, UInt32 len)
+        {
+            pcmPosition = pos;
+            pcmLen = len;
+        }
+        public UInt32 pcmPosition;
+        public UInt32 pcmLen;
+    }
+
+    // only the types an indexed speech database is made of may be read back
+    sealed class SpeechDatabaseBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type[] allowedTypes = { typeof(LingvoSpeechDatabase), typeof(SpeechDataInfo), typeof(Hashtable) };
+            foreach (Type allowedType in allowedTypes)
+            {
+                if (allowedType.FullName == typeName)
+                    return allowedType;
+            }
+            throw new SerializationException("Unexpected type in speech database: " + typeName);
+        }
+    }
+
+    public class LingvoSpeech
+    {
+        public LingvoSpeechDatabase speechDatabase;
+        [DllImport("LSE.dll", EntryPoint = "PronounceWord")]
+        static extern int PronounceWord(string pszDictFilename, UInt32 dwOggBase, UInt32 dwWordPCMPos, UInt32 dwWordPCMLen);
+
+        //-------------------------------------------
+        public LingvoSpeech()
+        {
+            speechDatabase = null;
+        }
+
+        //-------------------------------------------
+        public bool WordPronunciationExists(string wordToCheck)
+        {
+            return speechDatabase.words.ContainsKey(NakeWord(wordToCheck));
+        }
+
+        //-------------------------------------------
+        public static string NakeWord(string aWord)
+        {
+            // trim spaces
+            aWord = aWord.Trim();
+            aWord = aWord.ToLower();
+            // remove ! and ?
+            aWord = aWord.Replace("!", "");
+            aWord = aWord.Replace("?", "");
+
+            return aWord;
+        }
+
+        //-------------------------------------------
+        public bool PronounceWord(string wordToPronounce)
+        {
+            if (speechDatabase != null)
+            {
+                wordToPronounce = NakeWord(wordToPronounce);
+
+                if (!WordPronunciationExists(wordToPronounce))
+                    return false;
+
+                SpeechDataInfo joo = (SpeechDataInfo)speechDatabase.words[wordToPronounce];
+                int res = PronounceWord(speechDatabase.lingvoDictFilename, speechDatabase.oggBase, joo.pcmPosition, joo.pcmLen);
+                return (res == 0) ? false : true;
+            }
+
+            return false;
+        }
+
+        //-------------------------------------------
+        public bool LoadIndexedDatabase(string indexedDatabaseFilename)
+        {            
+            FileStream fs = null;
+            try
+            {
+                fs = new FileStream(indexedDatabaseFilename, FileMode.Open);
+                BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new SpeechDatabaseBinder();
+                speechDatabase = (LingvoSpeechDatabase)formatter.Deserialize(fs);
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+            finally
+            {
+                if (fs != null)
+                    fs.Close();
+            }
+        }
+
+        //-------------------------------------------
+        public static bool SaveIndexedDatabase(string dbFilename, LingvoSpeechDatabase db)
+        {
+            BinaryFormatter serializer = null;
+            FileStream fs = null;
+            try
+            {
+                serializer = new BinaryFormatter();
+                fs = new FileStream(dbFilename, FileMode.Create, FileAccess.Write, FileShare.None);
+                serializer.Serialize(fs, db);
+                fs.Close();
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+            finally
+            {
+                if (fs != null)
+                    fs.Close();
+            }
+        }
+
+        //-------------------------------------------
+        public static IndexingErrors IndexSpeechDatabaseAndSaveIt(string dictFilename, string indexedDbFilename)
+        {
+            LingvoSpeechDatabase db = null;             // the output object
+            Hashtable ht = null;
+
+            if (!File.Exists(dictFilename))
+                return IndexingErrors.FileNotFound;
+
+            FileStream fs = File.Open(dictFilename, FileMode.Open, FileAccess.Read, FileShare.Read);
+            try
+            {
+                if (fs.Length < 1000000)
+                    return IndexingErrors.BadFileSize;
+
+                BinaryReader br = new BinaryReader(fs);
+                byte[] abDictHeader = br.ReadBytes(256);
+
+                // check the file header
+                UInt32 magicBytes = BitConverter.ToUInt32(abDictHeader, 0);
+                if(magicBytes != 0x0039004C)
+                    return IndexingErrors.BadMagicBytes;
+
+                // find and skip the resources
+                int iHeaderIndx = 0;
+                bool bNextWorldStructFound = false;
+                while (iHeaderIndx < (abDictHeader.Length - 5))
+                {
+                    if (
+                        (abDictHeader[iHeaderIndx] == 255) &&
+                        (abDictHeader[iHeaderIndx + 5] == 255) &&
+                        (abDictHeader[iHeaderIndx + 9] == 0) &&
+                        (abDictHeader[iHeaderIndx + 10] != 0)
+                        )
+                    {
+                        iHeaderIndx += 10;
+                        bNextWorldStructFound = true;
+                        break;
+                    }
+                    iHeaderIndx++;
+                }
+
+                if (!bNextWorldStructFound)
+                    return IndexingErrors.UnknownStructure;
+
+                br.BaseStream.Position = iHeaderIndx;
+                db = new LingvoSpeechDatabase();
+                ht = new Hashtable();
+                UInt64 OggBase = 0;
+                while (br.BaseStream.Position < (5 * 1024 * 1024))
+                {
+                    string currentWord = "";
+                    UInt16 a = br.ReadUInt16();
+                    while (a != 0x0D)
+                    {
+                        currentWord += (char)a;
+                        a = br.ReadUInt16();
+                    }
+
+                    if (currentWord.Length == 0)
+                        return IndexingErrors.UnknownStructure;
+
+
+                    UInt16 fixedBytes = br.ReadUInt16();
+                    if (fixedBytes != 0x0a)
+                        return IndexingErrors.UnknownStructure;
+
+                    byte fixedByte = br.ReadByte();
+                    if (fixedByte != 0xff)
+                        return IndexingErrors.UnknownStructure;
+
+                    UInt32 pcmPos = br.ReadUInt32();
+
+                    byte ff = br.ReadByte();
+
+                    UInt32 pcmLen = br.ReadUInt32();
+
+                    UInt32 oggCheck = br.ReadUInt32();
+                    if (oggCheck == 0x5367674f)     // OggS
+                    {
+                        OggBase = (UInt64)br.BaseStream.Position - 4;
+                        break;
+                    }
+
+                    br.BaseStream.Position -= 4;
+
+                    currentWord = currentWord.Substring(0, currentWord.Length - 4);
+                    ht.Add(currentWord, new SpeechDataInfo(pcmPos, pcmLen));
+                }
+
+                if (OggBase == 0) 
+                    return IndexingErrors.UnknownStructure;
+
+                db.words = ht;
+                db.oggBase = (UInt32)OggBase;
+                db.lingvoDictFilename = dictFilename;
+            }
+            catch
+            {
+                return IndexingErrors.UnknownError;
+            }
+            finally
+            {
+                fs.Close();
+            }
+
+            if (!SaveIndexedDatabase(indexedDbFilename, db))
+                return IndexingErrors.ErrorSavingIndexedDb;
+
+            return IndexingErrors.IndexedSuccessfully;
+        }
+
+    }
+
+
+
+}
