@@ -16,7 +16,7 @@ namespace MemorizeIt
 
 		public static string GetAppPath()
 		{
-			return Application.StartupPath + "\\";
+			return Application.StartupPath + Path.DirectorySeparatorChar;
 		}
 
         public static void HandleDisabledButton(System.Windows.Forms.Button btn)

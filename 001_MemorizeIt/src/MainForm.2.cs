@@ -17,7 +17,6 @@ using XPTable.Events;
 using XPTable.Sorting;
 using XPTable.Renderers;
 
-using MemorizeIt.Sound;
 
 namespace MemorizeIt {
     public partial class MainForm : System.Windows.Forms.Form {
@@ -353,6 +352,13 @@ namespace MemorizeIt {
 
                 tblWords.Sort(prefs.LastSortedColumn, prefs.LastSortedAscending ? SortOrder.Ascending : SortOrder.Descending);
                 TranscriptionFontChanged( ); // in MainForm.edit.cs
+
+                cboReminderInterval.Items.Clear( );
+                for(int i = 0; i < prefs.PossibleCyclingIntervals.Count; ++i) {
+                    cboReminderInterval.Items.Add(((CCyclingInterval) prefs.PossibleCyclingIntervals[i]).description);
+                }
+                cboReminderPosition.Items.Clear( );
+                cboReminderPosition.Items.AddRange(Enum.GetNames(typeof(ReminderPositions)));
 
                 int indexToSelect = 9;
                 for(int i = 0; i < prefs.PossibleCyclingIntervals.Count; ++i) {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using System.Text;
-using Util;
  
 namespace MemorizeIt
 {

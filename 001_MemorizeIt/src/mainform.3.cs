@@ -344,7 +344,7 @@ namespace MemorizeIt
 
 				// If the next word should be selected randomly then generate new order
 				#region Fill the Queue again with new random order
-				if ((int)prefs.ShowOrder == (int)ShowOrders.OrderRandom)
+				if ((int)prefs.ShowOrder == (int)WordsShowOrder.Random)
 				{	
 					int[] iIndicies = null; 
 

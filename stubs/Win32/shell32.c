@@ -1,0 +1,37 @@
+/* Stand-in for shell32.dll's ShellExecuteA: Mono loads it as libshell32.dll.so from the program's
+ * folder. "open" hands the file or URL to the desktop's opener (xdg-open). Like ShellExecute it
+ * returns a value above 32 on success, 2 (file not found) for a missing file, 31 (no association)
+ * when no opener can be started. */
+#include <spawn.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/stat.h>
+#include <sys/wait.h>
+#include <signal.h>
+
+extern char **environ;
+
+int ShellExecuteA(int hwnd, const char *operation, const char *file, const char *parameters,
+                  const char *directory, int showCmd)
+{
+    char *path;
+    struct stat st;
+    pid_t pid;
+    int result = 42;
+    char *argv[3];
+    (void)hwnd; (void)parameters; (void)directory; (void)showCmd;
+
+    if (!file || !*file) return 2;
+    if (operation && *operation && strcmp(operation, "open") != 0) return 31;
+    path = strdup(file);
+    if (!strstr(path, "://")) {
+        char *c;
+        for (c = path; *c; c++) if (*c == '\\') *c = '/';
+        if (stat(path, &st) != 0) { free(path); return 2; }
+    }
+    signal(SIGCHLD, SIG_DFL);
+    argv[0] = "xdg-open"; argv[1] = path; argv[2] = NULL;
+    if (posix_spawnp(&pid, "xdg-open", NULL, NULL, argv, environ) != 0) result = 31;
+    free(path);
+    return result;
+}
