@@ -72,7 +72,7 @@ namespace MemorizeIt
 			{
 				// Сначала только в строковую переменную выделяем строку термина
 				// и строку перевода(переводов), ищем разделитель этих строк:
-				string delim = "\r\n";
+				string delim = Environment.NewLine;
 				string firstLine = "";
 				bool hasTranslation = false;
 				int firstCrLf = text.IndexOf(delim, 0);

@@ -75,7 +75,7 @@ namespace MemorizeIt.Tests
             foreach (Control c in parent.Controls)
             {
                 Button b = c as Button ?? FindButton(c, result);
-                if (b != null && b.DialogResult == result) return b;
+                if (b != null && (b.DialogResult == result || b.Text.Replace("&", "") == result.ToString())) return b;
             }
             return null;
         }
