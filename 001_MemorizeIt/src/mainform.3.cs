@@ -357,7 +357,7 @@ namespace MemorizeIt
 						int i = 0;
 						for (int iWord = 0; iWord < this.tblWords.RowCount; iWord++)
 						{
-							WordStatuses currWordStatus = (WordStatuses)this.tblWords.TableModel.Rows[iWord].Cells[2].Data;
+							WordStatuses currWordStatus = (WordStatuses)(int)this.tblWords.TableModel.Rows[iWord].Cells[2].Data;
 							if (currWordStatus != WordStatuses.CompletelyLearned)
 							{
 								iIndicies[i] = this.tblWords.TableModel.Rows[iWord].PrimaryKey;

@@ -58,7 +58,8 @@ namespace MemorizeIt.Tests
                 else if (form.Modal && OnDialog != null)
                 {
                     handled.Add(form);
-                    OnDialog(form);
+                    Action<Form> handler = OnDialog;
+                    host.BeginInvoke((MethodInvoker)(() => handler(form)));   // outside the timer: the handler may open message boxes
                 }
             }
         }
