@@ -7,6 +7,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <unistd.h>
+#include <sys/wait.h>
 
 extern char **environ;
 
@@ -18,7 +19,7 @@ int PronounceWord(const char *dictFilename, unsigned int oggBase, unsigned int p
     int fd, ok;
     long end;
     pid_t pid;
-    char *argv[4];
+    char *argv[5];
 
     if (!dictFilename || pcmLen == 0) return 0;
     path = strdup(dictFilename);
@@ -36,9 +37,12 @@ int PronounceWord(const char *dictFilename, unsigned int oggBase, unsigned int p
     if (ok && (fd = mkstemp(clip)) >= 0) {
         ok = write(fd, data, pcmLen) == (ssize_t)pcmLen;
         close(fd);
-        argv[0] = "play"; argv[1] = "-q"; argv[2] = clip; argv[3] = NULL;
-        if (ok && posix_spawnp(&pid, "play", NULL, NULL, argv, environ) != 0)
+        /* the player (sox's play) runs in the background and the clip is removed after it */
+        argv[0] = "sh"; argv[1] = "-c"; argv[2] = "(play -q \"$0\" 2>/dev/null; rm -f \"$0\") &"; argv[3] = clip; argv[4] = NULL;
+        if (!ok || posix_spawnp(&pid, "sh", NULL, NULL, argv, environ) != 0)
             unlink(clip);
+        else
+            waitpid(pid, NULL, 0);
     }
     free(data);
     return ok;

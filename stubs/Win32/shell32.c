@@ -7,7 +7,6 @@
 #include <string.h>
 #include <sys/stat.h>
 #include <sys/wait.h>
-#include <signal.h>
 
 extern char **environ;
 
@@ -18,7 +17,8 @@ int ShellExecuteA(int hwnd, const char *operation, const char *file, const char 
     struct stat st;
     pid_t pid;
     int result = 42;
-    char *argv[3];
+    char *argv[5];
+    int status;
     (void)hwnd; (void)parameters; (void)directory; (void)showCmd;
 
     if (!file || !*file) return 2;
@@ -29,9 +29,12 @@ int ShellExecuteA(int hwnd, const char *operation, const char *file, const char 
         for (c = path; *c; c++) if (*c == '\\') *c = '/';
         if (stat(path, &st) != 0) { free(path); return 2; }
     }
-    signal(SIGCHLD, SIG_DFL);
-    argv[0] = "xdg-open"; argv[1] = path; argv[2] = NULL;
-    if (posix_spawnp(&pid, "xdg-open", NULL, NULL, argv, environ) != 0) result = 31;
+    /* the opener runs in the background; the short-lived shell is waited for, so no zombie stays */
+    argv[0] = "sh"; argv[1] = "-c";
+    argv[2] = "command -v xdg-open >/dev/null || exit 31; xdg-open \"$0\" >/dev/null 2>&1 &";
+    argv[3] = path; argv[4] = NULL;
+    if (posix_spawnp(&pid, "sh", NULL, NULL, argv, environ) != 0) result = 31;
+    else if (waitpid(pid, &status, 0) == pid && WIFEXITED(status) && WEXITSTATUS(status) == 31) result = 31;
     free(path);
     return result;
 }
