@@ -88,7 +88,7 @@ namespace MemorizeIt.Tests
             MainForm f = Start(Word("apple", "n", "яблоко"));
             Ui.Do(() =>
             {
-                Assert.Equal("Memorize It! Learning words.", f.iconTray.Text);
+                Assert.Equal("Memorize It! Learning words: 0 of 1 learned.", f.iconTray.Text);
                 f.Hide();
                 Ui.Call(f, "iconTray_MouseDown", f.iconTray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Assert.True(f.Visible);
