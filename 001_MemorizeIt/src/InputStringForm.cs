@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace MemorizeIt
@@ -10,8 +8,6 @@ namespace MemorizeIt
 	/// </summary>
 	public class InputStringForm : System.Windows.Forms.Form
 	{
-		private MainForm mainForm = null;
-
 		public System.Windows.Forms.GroupBox grpInputParameters;
 		public System.Windows.Forms.Label lblName;
 		public System.Windows.Forms.TextBox txtName;
@@ -94,7 +90,6 @@ namespace MemorizeIt
 
 		public InputStringForm(MainForm form)
 		{
-			mainForm = form;
 			InitializeComponent();
 		}
 
