@@ -6,7 +6,7 @@ namespace MemorizeIt
 	{
 		public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
 		{
-			return MessageBox.Show(text, caption, buttons, icon);
+			return MessageBox.Show(Form.ActiveForm, text, caption, buttons, icon);
 		}
 
 		public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxOptions options)

@@ -123,6 +123,7 @@ namespace MemorizeIt {
             tblWords.TableModel.Rows.Clear( );
             tblWords.TableModel.Selections.Clear( );
             wordsQueue.Clear( );
+            NumberOfWordsChanged( );
             btnCommitChanges.Enabled = false;
             ResetAllWordInfoFormFields( ); // in file MainForm.edit.cs
         }
@@ -260,6 +261,7 @@ namespace MemorizeIt {
         }
         //-----------------------------------------------------------------------------
         private void MainForm_Load(object sender, System.EventArgs e) {
+            this.Load -= new EventHandler(MainForm_Load); // Mono raises Load again when the handle is re-created
             try {
                 this.Text = "Memorize It!";
                 lblProgramVersion.Text = "v1.2 RC2";
@@ -316,8 +318,8 @@ namespace MemorizeIt {
                 this.Move -= new System.EventHandler(this.MainForm_Move);
                 this.Left = prefs.MainFormLeft;
                 this.Top = prefs.MainFormTop;
-                this.Width = prefs.MainFormWidth;
-                this.Height = prefs.MainFormHeight;
+                this.Width = Math.Max(prefs.MainFormWidth, MinimumSize.Width);
+                this.Height = Math.Max(prefs.MainFormHeight, MinimumSize.Height);
                 this.Move += new System.EventHandler(this.MainForm_Move);
                 this.Resize += new System.EventHandler(this.MainForm_Resize);
 

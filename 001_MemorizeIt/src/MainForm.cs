@@ -3134,6 +3134,7 @@ namespace MemorizeIt
             //
             // tmrPreferencesSaver
             //
+            tmrPreferencesSaver.Enabled = true;
             tmrPreferencesSaver.Interval = 600000;
             tmrPreferencesSaver.Tick += new EventHandler(tmrPreferencesSaver_Tick);
             //

@@ -247,11 +247,25 @@ namespace MemorizeIt
 				this.ShowInTaskbar = true;
 				tabs.SelectedTab = this.tabWordsEditing;
 				base.Show();
+				RestoreZOrder(this);
 				WindowState = prefs.MainFormState;
 				Activate();
 				this.Refresh();
 			}
 			catch{}
+		}
+
+		// Mono re-creates the child windows when ShowInTaskbar changes, stacked in reverse order:
+		// bringing each one to the front, last first, restores the order of the Controls collections.
+		private static void RestoreZOrder(Control parent)
+		{
+			Control[] children = new Control[parent.Controls.Count];
+			parent.Controls.CopyTo(children, 0);
+			for (int i = children.Length - 1; i >= 0; i--)
+			{
+				if (!(parent is TabControl)) children[i].BringToFront();
+				RestoreZOrder(children[i]);
+			}
 		}
 
 		public void EnableReminderCyclingTimer()
@@ -432,6 +446,7 @@ namespace MemorizeIt
 				this.ShowInTaskbar = true;
 				tabs.SelectedTab = this.tabPreferences;
 				base.Show();
+				RestoreZOrder(this);
 				WindowState = FormWindowState.Normal; // To bring it to the initial position...
 				Activate();
 				this.Refresh();
@@ -591,7 +606,7 @@ namespace MemorizeIt
 
 		private void cboCurrentDictionary_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (this.cboCurrentDictionary.Items.Count > 0)
+			if (this.cboCurrentDictionary.SelectedIndex >= 0)
 			{
 				prefs.DatabaseFilename = this.cboCurrentDictionary.Text + ".mdb";
 
@@ -760,6 +775,7 @@ namespace MemorizeIt
 			{
 				this.kbdHook.Dispose();
 			}
+			this.iconTray.Dispose();
 		}
 
 		private void tblTranslations_EditingStopped(object sender, XPTable.Events.CellEditEventArgs e)

@@ -31,6 +31,15 @@ namespace Win32Stubs
             return wasVisible ? 1 : 0;
         }
 
+        /// <summary>Posts the change to the window's message queue, as Windows does: it happens after the caller returns.</summary>
+        public static int ShowWindowAsync(IntPtr hWnd, int nCmdShow)
+        {
+            Form form = Control.FromHandle(hWnd) as Form;
+            if (form == null) return 0;
+            form.BeginInvoke((MethodInvoker)delegate { ShowWindow(form.Handle, nCmdShow); });
+            return 1;
+        }
+
         public static int SetWindowPos(IntPtr hWnd, int hWndInsertAfter, int x, int y, int cx, int cy, uint flags)
         {
             Form form = Control.FromHandle(hWnd) as Form;

@@ -46,7 +46,8 @@ int ShowWindow(void *hWnd, int nCmdShow)
 int ShowWindowAsync(int hWnd, int nCmdShow)
 {
     void *h = (void *)(long)hWnd;
-    return ShowWindow(h, nCmdShow);
+    void *args[] = { &h, &nCmdShow };
+    return int_result(call("ShowWindowAsync", 2, args));
 }
 
 int SetWindowPos(void *hWnd, int after, int x, int y, int cx, int cy, unsigned int flags)

@@ -107,7 +107,7 @@ namespace XPTable.Models
             if (first < 0 || last >= model.Rows.Count) return;
             List<int> rows = new List<int>();
             for (int i = first; i <= last; i++) rows.Add(i);
-            Set(rows);
+            Set(rows, true);
         }
 
         public void Clear() { Set(new List<int>()); }
@@ -127,10 +127,10 @@ namespace XPTable.Models
             List<int> rows = new List<int>();
             foreach (int i in selected) rows.Add(model.Rows.IndexOf(before[i]));
             rows.Sort();
-            Set(rows);
+            selected = rows;
         }
 
-        private void Set(List<int> rows)
+        private void Set(List<int> rows, bool always = false)
         {
             int[] old = selected.ToArray();
             bool same = old.Length == rows.Count;
@@ -138,7 +138,7 @@ namespace XPTable.Models
             selected = rows;
             if (model.Table == null) return;
             model.Table.Invalidate();
-            if (!same) model.Table.OnSelectionChanged(new SelectionEventArgs(model, old, rows.ToArray()));
+            if (always || !same) model.Table.OnSelectionChanged(new SelectionEventArgs(model, old, rows.ToArray()));
         }
     }
 
@@ -320,7 +320,7 @@ namespace XPTable.Models
         {
             Focus();
             Redraw();
-            if (EditingStopped != null) EditingStopped(this, e);
+            if (EditingStopped != null && !e.Cancelled) EditingStopped(this, e);
         }
 
         #region Layout
