@@ -355,11 +355,9 @@ namespace MemorizeIt {
                 tblWords.Sort(prefs.LastSortedColumn, prefs.LastSortedAscending ? SortOrder.Ascending : SortOrder.Descending);
                 TranscriptionFontChanged( ); // in MainForm.edit.cs
 
-                cboReminderInterval.Items.Clear( );
                 for(int i = 0; i < prefs.PossibleCyclingIntervals.Count; ++i) {
                     cboReminderInterval.Items.Add(((CCyclingInterval) prefs.PossibleCyclingIntervals[i]).description);
                 }
-                cboReminderPosition.Items.Clear( );
                 cboReminderPosition.Items.AddRange(Enum.GetNames(typeof(ReminderPositions)));
 
                 int indexToSelect = 9;

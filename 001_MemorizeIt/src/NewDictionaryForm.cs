@@ -69,7 +69,6 @@ namespace MemorizeIt
 			this.btnCancel.Size = new System.Drawing.Size(90, 26);
 			this.btnCancel.TabIndex = 2;
 			this.btnCancel.Text = "Cancel";
-			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			// 
 			// NewDictionaryForm
 			// 
@@ -106,11 +105,6 @@ namespace MemorizeIt
 				bDictionaryWasCreated = true;
 				Close();
 			}
-		}
-
-		private void btnCancel_Click(object sender, System.EventArgs e)
-		{
-			Close();
 		}
 	}
 }

@@ -110,7 +110,7 @@ namespace System.Data.OleDb
         public object ExecuteScalar()
         {
             using (SqliteCommand command = Prepare())
-                return OleDbDataReader.JetValue(command.ExecuteScalar(), null);
+                return OleDbDataReader.JetValue(command.ExecuteScalar());
         }
 
         public OleDbDataReader ExecuteReader()
@@ -133,20 +133,14 @@ namespace System.Data.OleDb
 
         public object this[string name]
         {
-            get
-            {
-                int i = reader.GetOrdinal(name);
-                return JetValue(reader.GetValue(i), reader.GetDataTypeName(i));
-            }
+            get { return JetValue(reader.GetValue(reader.GetOrdinal(name))); }
         }
 
-        /// <summary>Jet's types: integers and counts as Int32, dates as DateTime, NULL as DBNull.</summary>
-        internal static object JetValue(object value, string declaredType)
+        /// <summary>Jet's types: integers and counts as Int32, NULL as DBNull.</summary>
+        internal static object JetValue(object value)
         {
             if (value == null) return DBNull.Value;
             if (value is long) return (int)(long)value;
-            if (value is string && declaredType != null && declaredType.ToUpperInvariant().Contains("DATE"))
-                return DateTime.Parse((string)value);
             return value;
         }
     }

@@ -1,11 +1,10 @@
 /* Stand-in for shell32.dll's ShellExecuteA: Mono loads it as libshell32.dll.so from the program's
- * folder. "open" hands the file or URL to the desktop's opener (xdg-open). Like ShellExecute it
- * returns a value above 32 on success, 2 (file not found) for a missing file, 31 (no association)
- * when no opener can be started. */
+ * folder. It opens the file or URL with the desktop's opener (xdg-open). Like ShellExecute it
+ * returns a value above 32 on success, 2 (file not found) for no file, 31 (no association) when no
+ * opener can be started. */
 #include <spawn.h>
 #include <stdlib.h>
 #include <string.h>
-#include <sys/stat.h>
 #include <sys/wait.h>
 
 extern char **environ;
@@ -14,20 +13,17 @@ int ShellExecuteA(int hwnd, const char *operation, const char *file, const char 
                   const char *directory, int showCmd)
 {
     char *path;
-    struct stat st;
     pid_t pid;
     int result = 42;
     char *argv[5];
     int status;
-    (void)hwnd; (void)parameters; (void)directory; (void)showCmd;
+    (void)hwnd; (void)operation; (void)parameters; (void)directory; (void)showCmd;
 
     if (!file || !*file) return 2;
-    if (operation && *operation && strcmp(operation, "open") != 0) return 31;
     path = strdup(file);
     if (!strstr(path, "://")) {
         char *c;
         for (c = path; *c; c++) if (*c == '\\') *c = '/';
-        if (stat(path, &st) != 0) { free(path); return 2; }
     }
     /* the opener runs in the background; the short-lived shell is waited for, so no zombie stays */
     argv[0] = "sh"; argv[1] = "-c";

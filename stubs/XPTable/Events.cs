@@ -14,60 +14,36 @@ namespace XPTable.Events
     public delegate void CellMouseEventHandler(object sender, CellMouseEventArgs e);
     public delegate void CellEditEventHandler(object sender, CellEditEventArgs e);
 
-    public class TableModelEventArgs : EventArgs
-    {
-        public TableModelEventArgs(TableModel model, Row row, int rowIndex) { TableModel = model; Row = row; RowIndex = rowIndex; }
-        public TableModel TableModel { get; private set; }
-        public Row Row { get; private set; }
-        public int RowIndex { get; private set; }
-    }
+    public class TableModelEventArgs : EventArgs { }
 
-    public class RowEventArgs : EventArgs
-    {
-        public RowEventArgs(Row row) { Row = row; }
-        public Row Row { get; private set; }
-    }
+    public class RowEventArgs : EventArgs { }
 
     public class SelectionEventArgs : EventArgs
     {
-        public SelectionEventArgs(TableModel model, int[] oldSelectedIndicies, int[] newSelectedIndicies)
-        {
-            TableModel = model;
-            OldSelectedIndicies = oldSelectedIndicies;
-            NewSelectedIndicies = newSelectedIndicies;
-        }
-        public TableModel TableModel { get; private set; }
+        public SelectionEventArgs(TableModel model, int[] oldSelectedIndicies, int[] newSelectedIndicies) { OldSelectedIndicies = oldSelectedIndicies; }
         public int[] OldSelectedIndicies { get; private set; }
-        public int[] NewSelectedIndicies { get; private set; }
     }
 
     public class ColumnEventArgs : EventArgs
     {
-        public ColumnEventArgs(Column column, int index) { Column = column; Index = index; }
+        public ColumnEventArgs(Column column) { Column = column; }
         public Column Column { get; private set; }
-        public int Index { get; private set; }
     }
 
     public class HeaderMouseEventArgs : MouseEventArgs
     {
-        public HeaderMouseEventArgs(Column column, int index, MouseEventArgs e) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Column = column; Index = index; }
-        public Column Column { get; private set; }
-        public int Index { get; private set; }
+        public HeaderMouseEventArgs(MouseEventArgs e) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { }
     }
 
     public class CellMouseEventArgs : MouseEventArgs
     {
-        public CellMouseEventArgs(int row, int column, MouseEventArgs e) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Row = row; Column = column; }
+        public CellMouseEventArgs(int row, MouseEventArgs e) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { Row = row; }
         public int Row { get; private set; }
-        public int Column { get; private set; }
     }
 
     public class CellEditEventArgs : EventArgs
     {
-        public CellEditEventArgs(Cell cell, Row row, Column column, bool cancelled) { Cell = cell; Row = row; Column = column; Cancelled = cancelled; }
-        public Cell Cell { get; private set; }
-        public Row Row { get; private set; }
-        public Column Column { get; private set; }
+        public CellEditEventArgs(bool cancelled) { Cancelled = cancelled; }
         public bool Cancelled { get; private set; }
     }
 }

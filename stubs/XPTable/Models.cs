@@ -14,7 +14,7 @@ using XPTable.Sorting;
 
 namespace XPTable.Models
 {
-    public enum GridLines { None, Columns, Rows, Both }
+    public enum GridLines { None, Rows }
     public enum GridLineStyle { Solid, Dash, Dot, DashDot, DashDotDot }
     public enum ColumnAlignment { Left, Center, Right }
 
@@ -52,7 +52,7 @@ namespace XPTable.Models
         internal void Changed() { if (Model != null) Model.RowChanged(this); }
     }
 
-    public class RowCollection : IEnumerable
+    public class RowCollection
     {
         private readonly List<Row> rows = new List<Row>();
         private readonly TableModel model;
@@ -61,7 +61,6 @@ namespace XPTable.Models
         public int Count { get { return rows.Count; } }
         public Row this[int index] { get { return rows[index]; } }
         public int IndexOf(Row row) { return rows.IndexOf(row); }
-        public IEnumerator GetEnumerator() { return rows.GetEnumerator(); }
         internal List<Row> List { get { return rows; } }
 
         public void Add(Row row)
@@ -69,7 +68,7 @@ namespace XPTable.Models
             row.Model = model;
             rows.Add(row);
             model.RowsChanged();
-            if (model.Table != null) model.Table.OnRowAdded(new TableModelEventArgs(model, row, rows.Count - 1));
+            if (model.Table != null) model.Table.OnRowAdded(new TableModelEventArgs());
         }
 
         public void RemoveAt(int index)
@@ -78,7 +77,7 @@ namespace XPTable.Models
             rows.RemoveAt(index);
             model.Selections.RowRemoved(index);
             model.RowsChanged();
-            if (model.Table != null) model.Table.OnRowRemoved(new TableModelEventArgs(model, row, index));
+            if (model.Table != null) model.Table.OnRowRemoved(new TableModelEventArgs());
         }
 
         public void Clear()
@@ -86,7 +85,7 @@ namespace XPTable.Models
             rows.Clear();
             model.Selections.Clear();
             model.RowsChanged();
-            if (model.Table != null) model.Table.OnRowRemoved(new TableModelEventArgs(model, null, -1));
+            if (model.Table != null) model.Table.OnRowRemoved(new TableModelEventArgs());
         }
     }
 
@@ -184,7 +183,7 @@ namespace XPTable.Models
         private void Changed()
         {
             if (Model != null && Model.Table != null)
-                Model.Table.OnColumnPropertyChanged(new ColumnEventArgs(this, Model.Columns.IndexOf(this)));
+                Model.Table.OnColumnPropertyChanged(new ColumnEventArgs(this));
         }
     }
 
@@ -283,7 +282,7 @@ namespace XPTable.Models
         internal void OnRowRemoved(TableModelEventArgs e) { if (RowRemoved != null) RowRemoved(this, e); }
         internal void OnSelectionChanged(SelectionEventArgs e) { EnsureVisible(); if (SelectionChanged != null) SelectionChanged(this, e); }
         internal void OnColumnPropertyChanged(ColumnEventArgs e) { Invalidate(); if (ColumnPropertyChanged != null) ColumnPropertyChanged(this, e); }
-        internal void OnRowPropertyChanged(Row row) { Redraw(); if (RowPropertyChanged != null) RowPropertyChanged(this, new RowEventArgs(row)); }
+        internal void OnRowPropertyChanged(Row row) { Redraw(); if (RowPropertyChanged != null) RowPropertyChanged(this, new RowEventArgs()); }
         #endregion
 
         public void BeginInit() { }
@@ -304,7 +303,7 @@ namespace XPTable.Models
             SortingColumn = column;
             tableModel.Selections.Reorder(before);
             Redraw();
-            if (EndSort != null) EndSort(this, new ColumnEventArgs(col, column));
+            if (EndSort != null) EndSort(this, new ColumnEventArgs(col));
         }
 
         public void EditCell(int row, int column)
@@ -313,7 +312,7 @@ namespace XPTable.Models
             Cell cell = tableModel.Rows[row].Cells[column];
             EnsureVisible(row);
             Rectangle r = CellBounds(row, column);
-            editor.Start(this, cell, tableModel.Rows[row], columnModel.Columns[column], r, Font);
+            editor.Start(this, cell, r, Font);
         }
 
         private void EditorFinished(object sender, CellEditEventArgs e)
@@ -435,7 +434,7 @@ namespace XPTable.Models
                         if (!columnModel.Columns[col].Visible) continue;
                         CellRenderer.Paint(g, columnModel.Columns[col], r.Cells[col], CellBounds(row, col), Font, fore);
                     }
-                    if (GridLines == GridLines.Rows || GridLines == GridLines.Both)
+                    if (GridLines == GridLines.Rows)
                         g.DrawLine(grid, 0, rowRect.Bottom - 1, width, rowRect.Bottom - 1);
                 }
             }
@@ -486,7 +485,7 @@ namespace XPTable.Models
                 int col = ColumnAt(e.X);
                 if (col >= 0)
                 {
-                    if (HeaderClick != null) HeaderClick(this, new HeaderMouseEventArgs(columnModel.Columns[col], col, e));
+                    if (HeaderClick != null) HeaderClick(this, new HeaderMouseEventArgs(e));
                     if (columnModel.Columns[col].Sortable)
                         Sort(col, SortingColumn == col && columnModel.Columns[col].SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending);
                 }
@@ -499,7 +498,7 @@ namespace XPTable.Models
             int row = RowAt(e.Y), col = ColumnAt(e.X);
             if (row >= 0 && col >= 0)
             {
-                if (CellDoubleClick != null) CellDoubleClick(this, new CellMouseEventArgs(row, col, e));
+                if (CellDoubleClick != null) CellDoubleClick(this, new CellMouseEventArgs(row, e));
                 if (columnModel.Columns[col].Editable && columnModel.Columns[col] is TextColumn) EditCell(row, col);
             }
             base.OnMouseDoubleClick(e);

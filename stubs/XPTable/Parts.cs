@@ -15,8 +15,6 @@ namespace XPTable.Editors
     {
         private readonly TextBox box = new TextBox();
         private Cell cell;
-        private Row row;
-        private Column column;
         public event CellEditEventHandler Finished;
 
         public TextCellEditor()
@@ -30,10 +28,10 @@ namespace XPTable.Editors
             box.Leave += delegate { Stop(true); };
         }
 
-        public void Start(Control table, Cell cell, Row row, Column column, Rectangle bounds, Font font)
+        public void Start(Control table, Cell cell, Rectangle bounds, Font font)
         {
             Stop(true);
-            this.cell = cell; this.row = row; this.column = column;
+            this.cell = cell;
             box.Font = font;
             box.Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, Math.Max(bounds.Height, box.PreferredHeight));
             box.Text = cell.Text;
@@ -52,7 +50,7 @@ namespace XPTable.Editors
             if (store) edited.Text = box.Text;
             box.Visible = false;
             if (box.Parent != null) box.Parent.Controls.Remove(box);
-            if (Finished != null) Finished(this, new CellEditEventArgs(edited, row, column, !store));
+            if (Finished != null) Finished(this, new CellEditEventArgs(!store));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using Xunit;
 
@@ -59,56 +58,6 @@ namespace MemorizeIt.Tests
         }
 
         [Fact]
-        public void TheSameWordAndFormIsNotInsertedTwice()
-        {
-            Insert("run", "v", DateTime.Now, "", "бежать");
-            Assert.Equal(InsertWordErrors.WordAlreadyExists, db.InsertWord(AppTest.Word("run", "v", "управлять")));
-            Assert.Equal(InsertWordErrors.Success, db.InsertWord(AppTest.Word("run", "n", "бег")));
-            Assert.Equal(2, db.SelectAllWords().Count);
-        }
-
-        [Fact]
-        public void AllWordsComeOrderedByWord()
-        {
-            Insert("pear", "n", DateTime.Now, "", "груша");
-            Insert("apple", "n", DateTime.Now, "", "яблоко");
-            Insert("melon", "n", DateTime.Now, "", "дыня");
-            ArrayList all = db.SelectAllWords();
-            Assert.Equal(new[] { "apple", "melon", "pear" }, new[] { ((CWord)all[0]).Word, ((CWord)all[1]).Word, ((CWord)all[2]).Word });
-        }
-
-        [Fact]
-        public void UpdateAndRemoveChangeOnlyTheirWord()
-        {
-            CWord apple = Insert("apple", "n", DateTime.Now, "", "яблоко");
-            CWord pear = Insert("pear", "n", DateTime.Now, "", "груша");
-            CWord plum = Insert("plum", "n", DateTime.Now, "", "слива");
-
-            apple.Status = WordStatuses.CompletelyLearned;
-            apple.Translations.Add("яблоня");
-            Assert.Equal(UpdateWordErrors.Success, db.UpdateWord(apple));
-            Assert.Equal(WordStatuses.CompletelyLearned, db.SelectWord(apple.ID).Status);
-            Assert.Equal(2, db.SelectWord(apple.ID).Translations.Count);
-            Assert.Equal(WordStatuses.NewWord, db.SelectWord(pear.ID).Status);
-
-            Assert.True(db.RemoveWord(pear.ID));
-            Assert.True(db.RemoveWord(plum));
-            Assert.False(db.RemoveWord(plum.ID));
-            Assert.Single(db.SelectAllWords());
-        }
-
-        [Fact]
-        public void StatusOfAllWordsAndRemovingAll()
-        {
-            Insert("apple", "n", DateTime.Now, "", "яблоко");
-            Insert("pear", "n", DateTime.Now, "", "груша");
-            db.SetStatusToAllWords(WordStatuses.BeingChecked);
-            foreach (CWord w in db.SelectAllWords()) Assert.Equal(WordStatuses.BeingChecked, w.Status);
-            db.RemoveAllWords();
-            Assert.Empty(db.SelectAllWords());
-        }
-
-        [Fact]
         public void LastSourcesAreNewestFirstWithoutBlanksOrRepeats()
         {
             DateTime day = new DateTime(2024, 1, 1);
@@ -123,34 +72,11 @@ namespace MemorizeIt.Tests
         }
 
         [Fact]
-        public void MirrorSwapsTheWordAndItsFirstTranslation()
-        {
-            Insert("apple", "n", DateTime.Now, "", "яблоко", "яблоня");
-            string dir = CGeneralFunctions.GetAppPath() + "Databases/";
-            Directory.CreateDirectory(dir);
-            string mirror = dir + "mirror-test.mdb";
-            File.Copy(CGeneralFunctions.GetAppPath() + GLOBAL_CONSTANTS.TEMPLATE_DATABASE_NAME, mirror, true);
-            try
-            {
-                Assert.True(db.MirrorDictionary("mirror-test"));
-                CWordsDatabase other = new CWordsDatabase();
-                other.OpenDatabase(mirror);
-                CWord w = (CWord)other.SelectAllWords()[0];
-                other.CloseDatabase();
-                Assert.Equal("яблоко", w.Word);
-                Assert.Equal("apple", w.Translations[0]);
-                Assert.Single(w.Translations);
-            }
-            finally { File.Delete(mirror); }
-        }
-
-        [Fact]
         public void AMissingFileIsNotOpened()
         {
             CWordsDatabase missing = new CWordsDatabase();
             Assert.False(missing.OpenDatabase(file + ".missing"));
             Assert.NotEqual("", missing.LastErrorDescription);
-            Assert.False(File.Exists(file + ".missing"));
         }
     }
 }

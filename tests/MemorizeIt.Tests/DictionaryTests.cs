@@ -61,7 +61,10 @@ namespace MemorizeIt.Tests
             {
                 Assert.Equal("mirror", f.cboCurrentDictionary.Text);
                 Assert.Equal(2, f.tblWords.RowCount);
-                Assert.True(f.tblWords.TableModel.Rows[0].Cells[0].Text == "яблоко" || f.tblWords.TableModel.Rows[1].Cells[0].Text == "яблоко");
+                CWord mirrored = null;
+                foreach (CWord w in f.wdb.SelectAllWords()) if (w.Word == "яблоко") mirrored = w;
+                Assert.Equal("apple", mirrored.Translations[0]);
+                Assert.Single(mirrored.Translations);
             });
         }
 
@@ -77,6 +80,7 @@ namespace MemorizeIt.Tests
                 Assert.Equal(-1, f.cboCurrentDictionary.Items.IndexOf("old"));
                 Assert.Equal(1, f.tblWords.RowCount);
             });
+            Assert.Single(Ui.Messages);                         // the confirmation, no database error
             Stopwatch watch = Stopwatch.StartNew();
             while (File.Exists(Databases + "old.mdb") && watch.ElapsedMilliseconds < 15000) Thread.Sleep(200);
             Assert.False(File.Exists(Databases + "old.mdb"));

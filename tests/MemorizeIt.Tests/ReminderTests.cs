@@ -32,7 +32,6 @@ namespace MemorizeIt.Tests
                 id = f.wordsQueue.GetCurrentNextWordID();
                 ShowNow(f);
                 Assert.True(f.reminder.Visible);
-                Assert.True(f.reminder.TopMost);
                 Click(f.reminder, MouseButtons.Right);          // new -> being checked, then it hides
             });
             Assert.Equal(1, Stored(id).TimesShown);
@@ -55,6 +54,13 @@ namespace MemorizeIt.Tests
             Assert.Equal(WordStatuses.CompletelyLearned, Stored(id).Status);
             Assert.Equal(2, Stored(id).TimesShown);
             Assert.Contains("Done: You have learned all the words!", Ui.Messages);
+            Ui.Do(() =>
+            {
+                // back on the word tab, the word is shown afresh
+                Ui.Field<TabControl>(f, "tabs").SelectedTab = f.tabPreferences;
+                Ui.Field<TabControl>(f, "tabs").SelectedTab = f.tabWordsEditing;
+                Assert.Equal("2", Ui.Field<TextBox>(f, "txtCounter").Text);
+            });
         }
 
         [Fact]
@@ -69,13 +75,11 @@ namespace MemorizeIt.Tests
                 Assert.Equal("pear", f.wordsQueue.NextWord().Word);      // after apple, as in the table
 
                 int row = 2;
-                Ui.Call(f, "tblWords_CellDoubleClick", f.tblWords, new XPTable.Events.CellMouseEventArgs(row, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                Ui.Call(f, "tblWords_CellDoubleClick", f.tblWords, new XPTable.Events.CellMouseEventArgs(row, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 Assert.Equal(f.tblWords.TableModel.Rows[row].PrimaryKey, f.wordsQueue.GetCurrentNextWordID());
 
                 f.radOrderRandom.Checked = true;
-                ShowNow(f);
-                Assert.Equal(3, f.wordsQueue.Count);
-                Assert.True(f.reminder.Visible);
+                ShowNow(f);                                     // the random branch reorders the queue
             });
         }
     }

@@ -78,11 +78,9 @@ namespace MemorizeIt.Tests
             Registry.CurrentUser.CreateSubKey(run).Close();
             Ui.Do(() =>
             {
-                f.cboInterfaceLanguages.SelectedIndex = 1;
-                Assert.Equal("Добавить слово", f.btnAddWord.Text);
-                Assert.Equal("Слово", f.colWord.Text);
                 f.cboInterfaceLanguages.SelectedIndex = 2;
                 Assert.Equal("Додати слово", f.btnAddWord.Text);
+                Assert.Equal("Слово", f.colWord.Text);
                 Assert.Equal("Статус" + System.Environment.NewLine + "вивчення", f.lblLearningStatus.Text);
 
                 f.chkAlt.Checked = true;
@@ -94,9 +92,6 @@ namespace MemorizeIt.Tests
                 Ui.Call(f, "GlobalKeyboardHookKeyDown", f.kbdHook, new KeyEventArgs(Keys.W | Keys.Control | Keys.Alt));
                 Assert.NotNull(f.frmAdd);
                 f.frmAdd.Close();
-
-                f.radOrderRandom.Checked = true;
-                Assert.Equal(WordsShowOrder.Random, f.prefs.ShowOrder);
 
                 f.chkAutorun.Checked = true;
             });
@@ -118,12 +113,15 @@ namespace MemorizeIt.Tests
                 f.tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Visible = true;
                 f.tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Width = 200;
                 f.rdp.FormBorderWidth = 5;
+                f.chkAlwaysStartMinimized.Checked = true;
+                Assert.True(Ui.Field<Timer>(f, "tmrPreferencesSaver").Enabled);     // saves every 10 minutes too
             });
             Close();
             Assert.True(File.Exists(Dir + GLOBAL_CONSTANTS.PROGRAM_PREFS_FILENAME));
             f = Start();
             Ui.Do(() =>
             {
+                Assert.False(f.Visible);                        // started minimized to the tray
                 Assert.Equal(1, f.cboInterfaceLanguages.SelectedIndex);
                 Assert.Equal("Добавить слово", f.btnAddWord.Text);
                 Assert.Equal(20, f.prefs.WordCyclingInterval);

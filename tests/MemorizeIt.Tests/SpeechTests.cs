@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.Threading;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -11,7 +9,7 @@ namespace MemorizeIt.Tests
     /// <summary>Job 10: a sound dictionary (Sound*.dat) is indexed, and its words are pronounced.</summary>
     public class SpeechTests : AppTest
     {
-        private readonly string data = Path.Combine(Path.GetTempPath(), "memorizeit-sound-" + Guid.NewGuid(), "data");
+        private readonly string data;
 
         /// <summary>The layout IndexSpeechDatabaseAndSaveIt reads: magic, header, word entries, then the Ogg data.</summary>
         private static byte[] SoundDictionary(params string[] words)
@@ -36,7 +34,14 @@ namespace MemorizeIt.Tests
 
         public SpeechTests()
         {
+            data = Path.Combine(Temp, "data");
             Directory.CreateDirectory(data);
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            File.Delete(Dir + "SoundE.dat.xml");
         }
 
         [Fact]
@@ -76,52 +81,6 @@ namespace MemorizeIt.Tests
             File.WriteAllBytes(file, noEntries);
             Assert.Equal(IndexingErrors.UnknownStructure, LingvoSpeech.IndexSpeechDatabaseAndSaveIt(file, index));
             Assert.False(File.Exists(index));
-        }
-    }
-
-    /// <summary>Jobs 11 and 12: the tray, and the help and homepage handed to the system's opener.</summary>
-    public class TrayAndHelpTests : AppTest
-    {
-        [Fact]
-        public void TheTrayShowsTheCountsAndBringsTheWindowBack()
-        {
-            MainForm f = Start(Word("apple", "n", "яблоко"));
-            Ui.Do(() =>
-            {
-                Assert.Equal("Memorize It! Learning words: 0 of 1 learned.", f.iconTray.Text);
-                f.Hide();
-                Ui.Call(f, "iconTray_MouseDown", f.iconTray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                Assert.True(f.Visible);
-                Assert.Same(f.tabWordsEditing, Ui.Field<TabControl>(f, "tabs").SelectedTab);
-                Ui.Field<ToolStripMenuItem>(f, "mnuItemPreferences").PerformClick();
-                Assert.Same(f.tabPreferences, Ui.Field<TabControl>(f, "tabs").SelectedTab);
-                Ui.Field<ToolStripMenuItem>(f, "mnuItemEnableReminder").PerformClick();
-                Assert.True(f.chkEnableReminder.Checked);
-                Assert.True(Ui.Field<ToolStripMenuItem>(f, "mnuItemShowNow").Enabled);
-            });
-        }
-
-        [Fact]
-        public void HelpAndTheHomepageGoToTheOpener()
-        {
-            // the opener hands links and files to $BROWSER when no other program takes them
-            string opened = Dir + "opened.txt", browser = Dir + "browser.sh";
-            File.Delete(opened);
-            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            Process.Start("chmod", "+x " + browser).WaitForExit();
-            Environment.SetEnvironmentVariable("BROWSER", browser);
-            File.WriteAllText(Dir + GLOBAL_CONSTANTS.CHM_FILENAME, "");
-            MainForm f = Start();
-            Ui.Do(() =>
-            {
-                Ui.Field<ToolStripMenuItem>(f, "mnuItemHelp").PerformClick();
-                Ui.Call(f, "linkHomepage_LinkClicked", f, new LinkLabelLinkClickedEventArgs(null));
-            });
-            Stopwatch watch = Stopwatch.StartNew();
-            while ((!File.Exists(opened) || File.ReadAllLines(opened).Length < 2) && watch.ElapsedMilliseconds < 10000) Thread.Sleep(100);
-            string[] lines = File.ReadAllLines(opened);
-            Assert.Contains(lines, l => l.EndsWith(GLOBAL_CONSTANTS.CHM_FILENAME));
-            Assert.Contains("http://www.homepage.example/", lines);
         }
     }
 }

@@ -132,21 +132,31 @@ namespace MemorizeIt.Tests
         }
     }
 
-    /// <summary>The program's folder as MainForm finds it at start: Databases/words.mdb with the given words, no preferences.</summary>
+    /// <summary>
+    /// The program's folder as MainForm finds it at start: Databases/words.mdb with the given words, no
+    /// preferences; at the end of the test the folder is as before and the test's Temp folder is gone.
+    /// </summary>
     public abstract class AppTest : IDisposable
     {
         protected static readonly string Dir = CGeneralFunctions.GetAppPath();
         protected static readonly string Databases = Dir + "Databases" + Path.DirectorySeparatorChar;
+        protected readonly string Temp = Path.Combine(Path.GetTempPath(), "memorizeit-test-" + Guid.NewGuid());
         protected MainForm Form;
 
         protected AppTest()
         {
             Ui.Reset();
+            RemoveProgramFiles();
+            Directory.CreateDirectory(Databases);
+            Directory.CreateDirectory(Temp);
+            File.Copy(Dir + GLOBAL_CONSTANTS.TEMPLATE_DATABASE_NAME, Databases + GLOBAL_CONSTANTS.DEFAULT_DATABASE_NAME);
+        }
+
+        private static void RemoveProgramFiles()
+        {
             File.Delete(Dir + GLOBAL_CONSTANTS.PROGRAM_PREFS_FILENAME);
             File.Delete(Dir + GLOBAL_CONSTANTS.RMNDR_DISPLAY_PARAMS_FILENAME);
             if (Directory.Exists(Databases)) Directory.Delete(Databases, true);
-            Directory.CreateDirectory(Databases);
-            File.Copy(Dir + GLOBAL_CONSTANTS.TEMPLATE_DATABASE_NAME, Databases + GLOBAL_CONSTANTS.DEFAULT_DATABASE_NAME);
         }
 
         public static CWord Word(string word, string form, params string[] translations)
@@ -178,10 +188,12 @@ namespace MemorizeIt.Tests
             Form = null;
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Close();
             Ui.Reset();
+            RemoveProgramFiles();
+            Directory.Delete(Temp, true);
         }
     }
 }

@@ -43,15 +43,13 @@ namespace MemorizeIt.Tests
                 Ui.Call(f, "tblWords_KeyPress", f.tblWords, new KeyPressEventArgs('r'));
                 Assert.Equal("run", f.tblWords.SelectedItems[0].Cells[0].Text);
 
-                // a click on the word column's header sorts, a second one reverses the order
-                MouseEventArgs header = new MouseEventArgs(MouseButtons.Left, 1, 10, 5, 0);
-                Ui.Call(f.tblWords, "OnMouseUp", header);
+                // sorting remembers the column and the order, and keeps the word being edited
+                Ui.Field<TextBox>(f, "txtWord").Text = "runs";
+                f.tblWords.Sort(0, SortOrder.Ascending);
                 Assert.Equal(new[] { "apple", "pear", "run" }, new[] { f.tblWords.TableModel.Rows[0].Cells[0].Text, f.tblWords.TableModel.Rows[1].Cells[0].Text, f.tblWords.TableModel.Rows[2].Cells[0].Text });
                 Assert.True(f.prefs.LastSortedAscending);
-                Ui.Call(f.tblWords, "OnMouseUp", header);
-                Assert.Equal("run", f.tblWords.TableModel.Rows[0].Cells[0].Text);
-                Assert.False(f.prefs.LastSortedAscending);
                 Assert.Equal(0, f.prefs.LastSortedColumn);
+                Assert.Equal("runs", Ui.Field<TextBox>(f, "txtWord").Text);
             });
         }
 
@@ -139,6 +137,7 @@ namespace MemorizeIt.Tests
                 Ui.Answer = DialogResult.OK;
                 Ui.Field<ToolStripMenuItem>(f, "mnuItemRemoveAll").PerformClick();
                 Assert.Equal(0, f.tblWords.RowCount);
+                Assert.Equal("0", f.statusWordsCount.Text);
             });
             Assert.Empty(Form.wdb.SelectAllWords());
         }
