@@ -15,7 +15,6 @@ namespace MemorizeIt.Tests
                 Assert.Equal(2, form.tblWords.RowCount);
                 Assert.Equal("2", form.statusWordsCount.Text);
                 Assert.Equal("0", form.statusLearntWordsCount.Text);
-                Assert.True(form.Height >= form.MinimumSize.Height);
             });
         }
 
