@@ -49,7 +49,7 @@ namespace XPTable.Models
         public int PrimaryKey { get; set; }
         public Color BackColor { get { return backColor; } set { backColor = value; Changed(); } }
 
-        internal void Changed() { if (Model != null) Model.RowChanged(this); }
+        internal void Changed() { if (Model != null) Model.RowChanged(); }
     }
 
     public class RowCollection
@@ -157,7 +157,7 @@ namespace XPTable.Models
         public int RowHeight { get; set; }
 
         internal void RowsChanged() { if (Table != null) Table.ModelChanged(); }
-        internal void RowChanged(Row row) { if (Table != null) Table.OnRowPropertyChanged(row); }
+        internal void RowChanged() { if (Table != null) Table.OnRowPropertyChanged(); }
     }
 
     public class Column : Component
@@ -282,7 +282,7 @@ namespace XPTable.Models
         internal void OnRowRemoved(TableModelEventArgs e) { if (RowRemoved != null) RowRemoved(this, e); }
         internal void OnSelectionChanged(SelectionEventArgs e) { EnsureVisible(); if (SelectionChanged != null) SelectionChanged(this, e); }
         internal void OnColumnPropertyChanged(ColumnEventArgs e) { Invalidate(); if (ColumnPropertyChanged != null) ColumnPropertyChanged(this, e); }
-        internal void OnRowPropertyChanged(Row row) { Redraw(); if (RowPropertyChanged != null) RowPropertyChanged(this, new RowEventArgs()); }
+        internal void OnRowPropertyChanged() { Redraw(); if (RowPropertyChanged != null) RowPropertyChanged(this, new RowEventArgs()); }
         #endregion
 
         public void BeginInit() { }
