@@ -72,10 +72,14 @@ namespace MemorizeIt
         {
             LastErrorDescription = "";
 
+            CWordsDatabase destinationDictionaryDatabase = new CWordsDatabase();
             try
             {
-                CWordsDatabase destinationDictionaryDatabase = new CWordsDatabase();
-                destinationDictionaryDatabase.OpenDatabase(CGeneralFunctions.GetAppPath() + "Databases/" + sDestinationDictionary + ".mdb");
+                if (!destinationDictionaryDatabase.OpenDatabase(CGeneralFunctions.GetAppPath() + "Databases/" + sDestinationDictionary + ".mdb"))
+                {
+                    LastErrorDescription = destinationDictionaryDatabase.LastErrorDescription;
+                    return false;
+                }
                 ArrayList allWords = SelectAllWords();                
                 for (int iLoop = 0; iLoop < allWords.Count; iLoop++)
                 {
@@ -89,7 +93,11 @@ namespace MemorizeIt
                     wordToMirror.Transcription = string.Empty;
                     wordToMirror.Word = sWordForm;
 
-                    destinationDictionaryDatabase.InsertWord(wordToMirror);
+                    if (destinationDictionaryDatabase.InsertWord(wordToMirror) == InsertWordErrors.UnknownError)
+                    {
+                        LastErrorDescription = destinationDictionaryDatabase.LastErrorDescription;
+                        return false;
+                    }
                 }
 
                 destinationDictionaryDatabase.CloseDatabase();
@@ -99,6 +107,10 @@ namespace MemorizeIt
             {
                 LastErrorDescription = Ex.Message;
                 return false;
+            }
+            finally
+            {
+                destinationDictionaryDatabase.CloseDatabase();
             }
         }
         
@@ -223,7 +235,7 @@ namespace MemorizeIt
                 string sqlCommand = "DELETE FROM words;";
 
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
-                if (comm.ExecuteNonQuery() == 1)
+                if (comm.ExecuteNonQuery() >= 0)
                 {
                     comm = null;
                     return true;
@@ -346,6 +358,7 @@ namespace MemorizeIt
                 {
                     word = DeserializeWord(oneRow);
                 }
+                oneRow.Close();
                 
                 comm = null;
                 return word;
@@ -379,6 +392,7 @@ namespace MemorizeIt
                     if (word != null)
                         allRows.Add(word);                    
                 }
+                oneRow.Close();
 
                 comm = null;
                 return allRows;
@@ -401,7 +415,7 @@ namespace MemorizeIt
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
                 comm.Parameters.Add("@Status", OleDbType.Integer).Value = (int)((byte)newStatus);
 
-                if (comm.ExecuteNonQuery() == 1)
+                if (comm.ExecuteNonQuery() >= 0)
                 {
                     comm = null;
                     return true;
@@ -425,7 +439,7 @@ namespace MemorizeIt
             LastErrorDescription = "";
             try
             {
-                string sqlCommand = string.Format("SELECT source, date_added FROM words ORDER BY date_added ASC;");
+                string sqlCommand = string.Format("SELECT source, date_added FROM words ORDER BY date_added DESC;");
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
 
                 OleDbDataReader oneRow = comm.ExecuteReader();
@@ -437,11 +451,12 @@ namespace MemorizeIt
                     string source = (string)oneRow["source"];
                     if ((result.Contains(source) == false) && (source.Trim().Length > 0))
                     {
-                        result.Insert(0, source);
+                        result.Add(source);
                         if (result.Count >= NUMBER_OF_LAST_SOURCES)
                             break;
                     }
                 }
+                oneRow.Close();
                 comm = null;
                 return result;
             }

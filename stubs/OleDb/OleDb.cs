@@ -131,6 +131,11 @@ namespace System.Data.OleDb
             return false;
         }
 
+        public void Close()
+        {
+            reader.Close();
+        }
+
         public object this[string name]
         {
             get { return JetValue(reader.GetValue(reader.GetOrdinal(name))); }

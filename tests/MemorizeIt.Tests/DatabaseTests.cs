@@ -67,8 +67,28 @@ namespace MemorizeIt.Tests
             Insert("d", "n", day.AddDays(3), "Poe", "1");
             Insert("e", "n", day.AddDays(4), "Swift", "1");
             var sources = db.GetListOfLastSources();
-            Assert.Equal(new[] { "Swift", "Twain", "Poe" }, new[] { sources[0], sources[1], sources[2] });
+            Assert.Equal(new[] { "Swift", "Poe", "Twain" }, new[] { sources[0], sources[1], sources[2] });
             Assert.Equal(3, sources.Count);
+
+            // past 100 sources the newest are kept, and the list leaves the file free for others
+            for (int i = 0; i < 100; i++) Insert("w" + i, "n", day.AddDays(5 + i), "s" + i, "1");
+            sources = db.GetListOfLastSources();
+            Assert.Equal(100, sources.Count);
+            Assert.Equal(new[] { "s99", "s0" }, new[] { sources[0], sources[99] });
+            CWordsDatabase other = new CWordsDatabase();
+            other.OpenDatabase(file);
+            Assert.Equal(InsertWordErrors.Success, other.InsertWord(AppTest.Word("x", "n", "1")));
+            other.CloseDatabase();
+        }
+
+        [Fact]
+        public void ChangesToAllWordsSucceedWhateverTheirNumber()
+        {
+            Insert("a", "n", DateTime.Today, "", "1");
+            Insert("b", "n", DateTime.Today, "", "1");
+            Assert.True(db.SetStatusToAllWords(WordStatuses.CompletelyLearned));
+            Assert.True(db.RemoveAllWords());
+            Assert.True(db.RemoveAllWords());
         }
 
         [Fact]

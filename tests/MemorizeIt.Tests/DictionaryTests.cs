@@ -65,6 +65,7 @@ namespace MemorizeIt.Tests
                 foreach (CWord w in f.wdb.SelectAllWords()) if (w.Word == "яблоко") mirrored = w;
                 Assert.Equal("apple", mirrored.Translations[0]);
                 Assert.Single(mirrored.Translations);
+                Assert.False(f.wdb.MirrorDictionary("missing"));    // no such dictionary file: a failure
             });
         }
 
