@@ -50,6 +50,7 @@ namespace MemorizeIt {
                 return true;
             }
             catch {
+                try { if(fileOut != null) fileOut.Close( ); } catch { }   // a full disk fails the flush again
                 return false;
             }
         }
@@ -69,6 +70,7 @@ namespace MemorizeIt {
                 return true;
             }
             catch {
+                try { if(fileOut != null) fileOut.Close( ); } catch { }   // a full disk fails the flush again
                 return false;
             }
         }
@@ -90,6 +92,7 @@ namespace MemorizeIt {
                 return true;
             }
             catch {
+                if(fileIn != null) fileIn.Close( );
                 return false;
             }
         }
@@ -109,6 +112,7 @@ namespace MemorizeIt {
                 fileIn.Close( );
             }
             catch {
+                if(fileIn != null) fileIn.Close( );
                 return false;
             }
 

@@ -810,7 +810,7 @@ namespace MemorizeIt
 				{
 					// Will delete the registry key
 					RegistryKey rkSoft = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-					rkSoft.DeleteValue("MemorizeIt");
+					rkSoft.DeleteValue("MemorizeIt", false);
 					rkSoft.Close();
 
 				}

@@ -100,11 +100,17 @@ namespace MemorizeIt.Tests
             Ui.Do(() => f.chkAutorun.Checked = false);
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(run))
                 Assert.Null(key.GetValue("MemorizeIt"));
+            Ui.Do(() => f.chkAutorun.Checked = true);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(run, true))
+                key.DeleteValue("MemorizeIt");
+            Ui.Do(() => f.chkAutorun.Checked = false);         // the value is gone already
         }
 
         [Fact]
         public void PreferencesAreKeptFromOneStartToTheNext()
         {
+            File.WriteAllText(Dir + GLOBAL_CONSTANTS.PROGRAM_PREFS_FILENAME, "corrupt");     // replaced at the close
+            File.WriteAllText(Dir + GLOBAL_CONSTANTS.RMNDR_DISPLAY_PARAMS_FILENAME, "corrupt");
             MainForm f = Start(Word("apple", "n", "яблоко"));
             Ui.Do(() =>
             {
