@@ -166,7 +166,7 @@ namespace MemorizeIt
                 // find and skip the resources
                 int iHeaderIndx = 0;
                 bool bNextWorldStructFound = false;
-                while (iHeaderIndx < (abDictHeader.Length - 5))
+                while (iHeaderIndx < (abDictHeader.Length - 10))
                 {
                     if (
                         (abDictHeader[iHeaderIndx] == 255) &&

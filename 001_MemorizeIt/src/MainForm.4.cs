@@ -512,9 +512,11 @@ namespace MemorizeIt
                 }
             }
 
-            // Now it has an indexed database
+            // Now it has an indexed database, unless indexing failed: then no manager is kept
             lingvoSpeechManager = new LingvoSpeech(); 
-            return lingvoSpeechManager.LoadIndexedDatabase(xmlFilename); 
+            if (lingvoSpeechManager.LoadIndexedDatabase(xmlFilename)) return true;
+            lingvoSpeechManager = null;
+            return false;
         }
 
 
@@ -557,7 +559,7 @@ namespace MemorizeIt
             cboLingvoLanguage.Tag = false; 
 
             cboLingvoLanguage.Items.Clear(); 
-            if (txtLingvoDataDir.Text.Length == 0) return;
+            if (!Directory.Exists(txtLingvoDataDir.Text)) { cboLingvoLanguage.Tag = null; return; }
 
             DirectoryInfo di = new DirectoryInfo(txtLingvoDataDir.Text); 
             FileInfo[] fiDats = di.GetFiles("Sound*.dat");

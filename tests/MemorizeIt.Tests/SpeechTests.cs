@@ -65,6 +65,17 @@ namespace MemorizeIt.Tests
                 Assert.True(f.lingvoSpeechManager.PronounceWord("Apple!"));
                 Assert.False(f.lingvoSpeechManager.PronounceWord("pear"));
             });
+
+            // the next start finds the sound folder gone: the dictionary loads, with nothing to pronounce
+            Close();
+            Directory.Delete(data, true);
+            f = Start();
+            Ui.Do(() =>
+            {
+                Assert.Equal(2, f.tblWords.RowCount);
+                Assert.Empty(f.cboLingvoLanguage.Items);
+            });
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]
