@@ -1028,8 +1028,8 @@ namespace MemorizeIt
 			string strMirrorPathToDB = CGeneralFunctions.GetAppPath() + "Databases/" + cboDictionary.Text + ".mdb";
 			
 			// wdb is a single shared connection, so writing to another dictionary means closing
-			// the current one and opening the target; an open failure is reported, and the insert
-			// below still runs.
+			// the current one and opening the target; an open failure is reported, the original
+			// is reopened and nothing is inserted.
 			if (fCopy)
 			{
 				// Close current dictionary...
@@ -1037,7 +1037,12 @@ namespace MemorizeIt
 				
 				// и открыть "миррорную" базу данных
 				if (!mainForm.wdb.OpenDatabase(strMirrorPathToDB))
+				{
+					preventActivation = true;
 					mainForm.ShowDatabaseErrorMessageBox(mainForm.wdb.LastErrorDescription);
+					mainForm.wdb.OpenDatabase(strPreviousPathToDB);
+					return;
+				}
 			}
 
 			// Insert à word into the mirror dictionary...
@@ -1052,7 +1057,10 @@ namespace MemorizeIt
 				
 				// и снова открыть текущую базу данных
 				if (!mainForm.wdb.OpenDatabase(strPreviousPathToDB))
+				{
+					preventActivation = true;
 					mainForm.ShowDatabaseErrorMessageBox(mainForm.wdb.LastErrorDescription);
+				}
 			}
 			
 			// checking if the word added to the DB successfully...

@@ -103,7 +103,8 @@ namespace MemorizeIt
 				else
 				{
 					lastSpaceIndex = firstLine.LastIndexOf(" ");
-					wordFormString = firstLine.Substring(lastSpaceIndex + 1).Trim();
+					if (lastSpaceIndex > 0)
+						wordFormString = firstLine.Substring(lastSpaceIndex + 1).Trim();
 				}
 
 				WordForm = wordFormString;
@@ -156,7 +157,7 @@ namespace MemorizeIt
 								bool thisTransBelongsToPrevTrans = (translation.Substring(0, 1) == "(");
 
 								// Удаляем нумерацию пунктов перевода (в англо/русском перевод каждого слова начинается с "N. ")
-								Regex findNumbering = new Regex("[0-9]+?[ .]+");
+								Regex findNumbering = new Regex("^[0-9]+?[ .]+");
 								translation = findNumbering.Replace(translation, "");
 
 								if (thisTransBelongsToPrevTrans)
