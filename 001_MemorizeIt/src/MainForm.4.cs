@@ -770,14 +770,16 @@ namespace MemorizeIt
             {
                 pd.Print();
             }            
+            PrintDialog1.Dispose();
+            pd.Dispose();
         }
 
 
         private void Printer_PageHandler(object sender, PrintPageEventArgs e)
         {
             // print out selected word in the list
-            e.Graphics.DrawString(this.GetSelectedWordInWordList(),
-                new Font("Tahoma", 10.25f, FontStyle.Bold), new SolidBrush(Color.Black), 0, 0);
+            using (Font wordFont = new Font("Tahoma", 10.25f, FontStyle.Bold))
+                e.Graphics.DrawString(this.GetSelectedWordInWordList(), wordFont, Brushes.Black, 0, 0);
 
             string sampletext = "Sample Text Longer than you think aaa loner longer longer and even longereee";
             Font PrintFont = new Font("Arial", 16);
@@ -793,6 +795,9 @@ namespace MemorizeIt
             // id you use 0,0,8.5*100,11*100
             e.Graphics.DrawRectangle(PrintPen, PrintX, PrintY, PrintWidth, PrintHeight);
             e.Graphics.DrawString(sampletext, PrintFont, PrintBrush, PrintArea);
+            PrintFont.Dispose();
+            PrintBrush.Dispose();
+            PrintPen.Dispose();
 
 
             e.HasMorePages = false;
@@ -862,7 +867,7 @@ namespace MemorizeIt
                 for (int counter = 0; (File.Exists(fileToDelete)&&counter<40); counter++)
                 {                
                     Thread.Sleep(3000);
-                    File.Delete(fileToDelete); 
+                    try { File.Delete(fileToDelete); } catch (IOException) { }   // still locked: try again
                 }
             }
             catch

@@ -12,8 +12,8 @@ using System.Text;
 namespace MemorizeIt
 {
 	/// <summary>
-	/// All lookups go through rm, which is built once in the constructor from the name and the
-	/// executing assembly.
+	/// All lookups go through rm, which is built from the name and the executing assembly, in the
+	/// constructor and again when the name is switched.
 	/// </summary>
 	public class CResourceManager
 	{
@@ -31,6 +31,7 @@ namespace MemorizeIt
 		public void SetResourceDatabase( string resDatabaseName )
 		{
 			resourceDatabaseName = resDatabaseName;
+			rm = new ResourceManager( resourceDatabaseName, Assembly.GetExecutingAssembly() );
 		}
 
 
@@ -563,8 +564,8 @@ namespace MemorizeIt
 				SizeF sizeF = g.MeasureString( text, font );
 				int width = Convert.ToInt32( sizeF.Width );
 				int height = Convert.ToInt32( sizeF.Height );
-				g.FillRectangle( new SolidBrush( backColor ), new Rectangle( x, y, width + rdp.PaddingTextBackgroundWidth, height + rdp.PaddingTextBackgroundHeight ) );
-				g.DrawString( text, font, new SolidBrush( foreColor ), x + rdp.PaddingTextBackgroundWidth/2, y + rdp.PaddingTextBackgroundHeight/2 );
+				using ( SolidBrush brush = new SolidBrush( backColor ) ) g.FillRectangle( brush, new Rectangle( x, y, width + rdp.PaddingTextBackgroundWidth, height + rdp.PaddingTextBackgroundHeight ) );
+				using ( SolidBrush brush = new SolidBrush( foreColor ) ) g.DrawString( text, font, brush, x + rdp.PaddingTextBackgroundWidth/2, y + rdp.PaddingTextBackgroundHeight/2 );
 				size.Width = width;
 				size.Height = height;
 			}
@@ -586,8 +587,8 @@ namespace MemorizeIt
 			if ( word == null ) return;
 			Graphics g = e.Graphics;
 
-			g.FillRectangle( new SolidBrush( rdp.FormBorderColor ), 0, 0, this.Width, this.Height );
-			g.FillRectangle( new SolidBrush( rdp.FormBackColor ), rdp.FormBorderWidth, rdp.FormBorderWidth, this.Width - 2*rdp.FormBorderWidth, this.Height - 2*rdp.FormBorderWidth );
+			using ( SolidBrush brush = new SolidBrush( rdp.FormBorderColor ) ) g.FillRectangle( brush, 0, 0, this.Width, this.Height );
+			using ( SolidBrush brush = new SolidBrush( rdp.FormBackColor ) ) g.FillRectangle( brush, rdp.FormBorderWidth, rdp.FormBorderWidth, this.Width - 2*rdp.FormBorderWidth, this.Height - 2*rdp.FormBorderWidth );
 			
 			DrawStringWithBackground( g, word.Word, rdp.WordFont, rdp.WordForeColor, rdp.WordBackColor, ptWord.X, ptWord.Y );
 			

@@ -90,7 +90,7 @@ namespace SpecialControls
 					{
 						pe.Graphics.DrawImageUnscaled(imageLearning,new Point(0,0));
 					}else{
-						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,new SolidBrush(Color.Red),0,0);
+						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,Brushes.Red,0,0);
 					}
 					
 				}else if(status == 1)
@@ -99,7 +99,7 @@ namespace SpecialControls
 					{
 						pe.Graphics.DrawImageUnscaled(imageChecking,new Point(0,0));
 					}else{
-						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,new SolidBrush(Color.Red),0,0);
+						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,Brushes.Red,0,0);
 					}
 					
 				}else  if(status == 2){
@@ -107,7 +107,7 @@ namespace SpecialControls
 					{
 						pe.Graphics.DrawImageUnscaled(imageDone,new Point(0,0));
 					}else{
-						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,new SolidBrush(Color.Red),0,0);
+						pe.Graphics.DrawString(s,System.Windows.Forms.Control.DefaultFont,Brushes.Red,0,0);
 					}
 					
 				}
