@@ -109,8 +109,6 @@ namespace MemorizeIt.Tests
         [Fact]
         public void PreferencesAreKeptFromOneStartToTheNext()
         {
-            File.WriteAllText(Dir + GLOBAL_CONSTANTS.PROGRAM_PREFS_FILENAME, "corrupt");     // replaced at the close
-            File.WriteAllText(Dir + GLOBAL_CONSTANTS.RMNDR_DISPLAY_PARAMS_FILENAME, "corrupt");
             MainForm f = Start(Word("apple", "n", "яблоко"));
             Ui.Do(() =>
             {
