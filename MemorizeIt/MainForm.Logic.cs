@@ -129,7 +129,7 @@ namespace MemorizeIt {
             wordsQueue.Clear( );
             NumberOfWordsChanged( );
             btnCommitChanges.Enabled = false;
-            ResetAllWordInfoFormFields( ); // in file MainForm.edit.cs
+            ResetAllWordInfoFormFields( ); // in file MainForm.EventHandlers.cs
         }
         //-----------------------------------------------------------------------------
         public void FillWordsTable() {
@@ -179,7 +179,7 @@ namespace MemorizeIt {
         }
         //-----------------------------------------------------------------------------
         private void ShowTranslationNumbers(int n) {
-            if(!wordIsLoading && lblTranslationNumbers != null) { // in file MainForm.logic.cs
+            if(!wordIsLoading && lblTranslationNumbers != null) { // in file MainForm.Logic.cs
                 for(int i = 0; i < 8; ++i) {
                     if(i + 1 <= n) {
                         lblTranslationNumbers[i].Visible = true;
@@ -357,7 +357,7 @@ namespace MemorizeIt {
                 }
 
                 tblWords.Sort(prefs.LastSortedColumn, prefs.LastSortedAscending ? SortOrder.Ascending : SortOrder.Descending);
-                TranscriptionFontChanged( ); // in MainForm.edit.cs
+                TranscriptionFontChanged( ); // in MainForm.EventHandlers.cs
 
                 for(int i = 0; i < prefs.PossibleCyclingIntervals.Count; ++i) {
                     cboReminderInterval.Items.Add(((CCyclingInterval) prefs.PossibleCyclingIntervals[i]).description);
@@ -464,7 +464,7 @@ namespace MemorizeIt {
                 lblTranslations.ForeColor = Color.Navy;
             }
 
-            WordInfoHasChanged( ); // in MainForm.logic.cs
+            WordInfoHasChanged( ); // in MainForm.Logic.cs
         }
         //-----------------------------------------------------------------------------
         private void tblWords_SelectionChanged(object sender, XPTable.Events.SelectionEventArgs e) {
@@ -629,7 +629,7 @@ namespace MemorizeIt {
                 wordsQueue.AddWord(word);
             }
 
-            NumberOfWordsChanged( ); // in MainForm.logic.cs
+            NumberOfWordsChanged( ); // in MainForm.EventHandlers.cs
         }
         //-----------------------------------------------------------------------------
         public void UpdateWord(CWord updatedWord, WordStatuses prevStatus) {
@@ -663,7 +663,7 @@ namespace MemorizeIt {
                 wordsQueue.UpdateWord(updatedWord.ID, updatedWord);
             }
 
-            NumberOfWordsChanged( ); // in MainForm.logic.cs
+            NumberOfWordsChanged( ); // in MainForm.EventHandlers.cs
         }
         //-----------------------------------------------------------------------------
         public void RemoveWord(int selectedIndex) {
@@ -673,7 +673,7 @@ namespace MemorizeIt {
 
             SelectWordInWordsTable(selectedIndex - 1);
 
-            NumberOfWordsChanged( ); // in MainForm.logic.cs
+            NumberOfWordsChanged( ); // in MainForm.EventHandlers.cs
         }
         //-----------------------------------------------------------------------------
         private void RefreshSourcesList() {
