@@ -62,12 +62,12 @@ namespace MemorizeIt
 
         public static bool IsFilenameSafe(string filename)
         {
-            char[] svLsUnsafeChars = new char[] { '\"', '/', ':', '*', '?', '<', '>', '|', '\\' };
+            char[] unsafeChars = new char[] { '\"', '/', ':', '*', '?', '<', '>', '|', '\\' };
             for (int j = 0; j < filename.Length; j++)
             {
-                for (int k = 0; k < svLsUnsafeChars.Length; k++)
+                for (int k = 0; k < unsafeChars.Length; k++)
                 {
-                    if (filename[j] == svLsUnsafeChars[k])
+                    if (filename[j] == unsafeChars[k])
                         return false;
                 }
             }

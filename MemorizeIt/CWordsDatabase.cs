@@ -85,13 +85,13 @@ namespace MemorizeIt
                 {
                     CWord wordToMirror = (CWord)allWords[iLoop];
                     
-                    string sWordForm = wordToMirror.Translations[0];
+                    string sFirstTranslation = wordToMirror.Translations[0];
                     
                     wordToMirror.Translations.Clear();
                     wordToMirror.Translations.Add(wordToMirror.Word);
 
                     wordToMirror.Transcription = string.Empty;
-                    wordToMirror.Word = sWordForm;
+                    wordToMirror.Word = sFirstTranslation;
 
                     if (destinationDictionaryDatabase.InsertWord(wordToMirror) == InsertWordErrors.UnknownError)
                     {

@@ -59,11 +59,11 @@ namespace MemorizeIt
         //-------------------------------------------
         public bool WordPronunciationExists(string wordToCheck)
         {
-            return speechDatabase.words.ContainsKey(NakeWord(wordToCheck));
+            return speechDatabase.words.ContainsKey(NormalizeWord(wordToCheck));
         }
 
         //-------------------------------------------
-        public static string NakeWord(string aWord)
+        public static string NormalizeWord(string aWord)
         {
             // trim spaces
             aWord = aWord.Trim();
@@ -80,13 +80,13 @@ namespace MemorizeIt
         {
             if (speechDatabase != null)
             {
-                wordToPronounce = NakeWord(wordToPronounce);
+                wordToPronounce = NormalizeWord(wordToPronounce);
 
                 if (!WordPronunciationExists(wordToPronounce))
                     return false;
 
-                SpeechDataInfo joo = (SpeechDataInfo)speechDatabase.words[wordToPronounce];
-                int res = PronounceWord(speechDatabase.lingvoDictFilename, speechDatabase.oggBase, joo.pcmPosition, joo.pcmLen);
+                SpeechDataInfo speechData = (SpeechDataInfo)speechDatabase.words[wordToPronounce];
+                int res = PronounceWord(speechDatabase.lingvoDictFilename, speechDatabase.oggBase, speechData.pcmPosition, speechData.pcmLen);
                 return (res == 0) ? false : true;
             }
 
@@ -165,7 +165,7 @@ namespace MemorizeIt
 
                 // find and skip the resources
                 int iHeaderIndx = 0;
-                bool bNextWorldStructFound = false;
+                bool bNextWordStructFound = false;
                 while (iHeaderIndx < (abDictHeader.Length - 10))
                 {
                     if (
@@ -176,19 +176,19 @@ namespace MemorizeIt
                         )
                     {
                         iHeaderIndx += 10;
-                        bNextWorldStructFound = true;
+                        bNextWordStructFound = true;
                         break;
                     }
                     iHeaderIndx++;
                 }
 
-                if (!bNextWorldStructFound)
+                if (!bNextWordStructFound)
                     return IndexingErrors.UnknownStructure;
 
                 br.BaseStream.Position = iHeaderIndx;
                 db = new LingvoSpeechDatabase();
                 ht = new Hashtable();
-                UInt64 OggBase = 0;
+                UInt64 oggBase = 0;
                 while (br.BaseStream.Position < (5 * 1024 * 1024))
                 {
                     string currentWord = "";
@@ -220,7 +220,7 @@ namespace MemorizeIt
                     UInt32 oggCheck = br.ReadUInt32();
                     if (oggCheck == 0x5367674f)     // OggS
                     {
-                        OggBase = (UInt64)br.BaseStream.Position - 4;
+                        oggBase = (UInt64)br.BaseStream.Position - 4;
                         break;
                     }
 
@@ -230,11 +230,11 @@ namespace MemorizeIt
                     ht.Add(currentWord, new SpeechDataInfo(pcmPos, pcmLen));
                 }
 
-                if (OggBase == 0) 
+                if (oggBase == 0) 
                     return IndexingErrors.UnknownStructure;
 
                 db.words = ht;
-                db.oggBase = (UInt32)OggBase;
+                db.oggBase = (UInt32)oggBase;
                 db.lingvoDictFilename = dictFilename;
             }
             catch

@@ -396,9 +396,9 @@ namespace MemorizeIt
 								int index2 = RandNum.Next(iIndicies.Length);
 
 								// Swap the elements which have generated numbers equal to these indicies
-								int pom = iIndicies[index1];
+								int swap = iIndicies[index1];
 								iIndicies[index1] = iIndicies[index2];
-								iIndicies[index2] = pom;
+								iIndicies[index2] = swap;
 							}
 
 							this.wordsQueue.Sort(iIndicies);
@@ -703,17 +703,17 @@ namespace MemorizeIt
 				DirectoryInfo dirInfo = new DirectoryInfo(CGeneralFunctions.GetAppPath() + "Databases/");
 				FileInfo[] files = dirInfo.GetFiles("*.mdb");
 
-				bool bDatabaseWithSameNameAlreadyExists = true;
+				bool bNoDatabaseWithSameName = true;
 				foreach (FileInfo f in files)
 				{
 					if (f.Name == newDictName)
 					{
-						bDatabaseWithSameNameAlreadyExists = false;
+						bNoDatabaseWithSameName = false;
 						break;
 					}
 				}
 
-				if (bDatabaseWithSameNameAlreadyExists == false)
+				if (bNoDatabaseWithSameName == false)
 				{
 					CMessages.ShowMessage(String.Format(LM.ResMan.GetString("MBT_DB_ALREADY_EXISTS"), newDictName),
                                                         LM.ResMan.GetString("MBC_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

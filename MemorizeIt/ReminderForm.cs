@@ -351,11 +351,11 @@ namespace MemorizeIt
 
 			// These flags are 1 only for an element with nonzero width, so its left or top padding
 			// is added only when the element takes up space.
-			int wF = szTranscription.Width == 0 ? 0 : 1;
-			int wtF = szWordForm.Width == 0 ? 0 : 1;
-			int cF = szSource.Width == 0 ? 0 : 1;
-			int pF = szContext.Width == 0 ? 0 : 1;
-			int rF = szCounter.Width == 0 ? 0 : 1;
+			int transcriptionShown = szTranscription.Width == 0 ? 0 : 1;
+			int wordFormShown = szWordForm.Width == 0 ? 0 : 1;
+			int sourceShown = szSource.Width == 0 ? 0 : 1;
+			int contextShown = szContext.Width == 0 ? 0 : 1;
+			int counterShown = szCounter.Width == 0 ? 0 : 1;
 			
 			// width
 			int width = 0;
@@ -390,18 +390,18 @@ namespace MemorizeIt
 
 			// The first row holds the word, transcription and word form side by side, each padding
 			// counted only if its element is present.
-			int sum = szWord.Width;
-			sum += rdp.PaddingTranscriptionLeft * wF;
-			sum += szTranscription.Width;
-			sum += rdp.PaddingWordFormLeft * wtF;
-			sum += szWordForm.Width;
+			int firstRowWidth = szWord.Width;
+			firstRowWidth += rdp.PaddingTranscriptionLeft * transcriptionShown;
+			firstRowWidth += szTranscription.Width;
+			firstRowWidth += rdp.PaddingWordFormLeft * wordFormShown;
+			firstRowWidth += szWordForm.Width;
 
 			// Source and counter share the bottom row.
-			int fcr = szSource.Width + szCounter.Width;
+			int bottomRowWidth = szSource.Width + szCounter.Width;
 			
 			// The form is as wide as its widest row: translations, first row, context or bottom
 			// row.
-			width += Math.Max( Math.Max( Math.Max( wMax, sum ), szContext.Width ), fcr );
+			width += Math.Max( Math.Max( Math.Max( wMax, firstRowWidth ), szContext.Width ), bottomRowWidth );
 
 			// height
 			height = rdp.MarginTop + rdp.MarginBottom;
@@ -417,7 +417,7 @@ namespace MemorizeIt
 
 			// Context top padding applies only when context is shown, and source top padding when
 			// either source or counter is shown; translations top padding is always added.
-			height += rdp.PaddingContextTop * pF + rdp.PaddingSourceTop * ( cF | rF ) + rdp.PaddingTranslationsTop;
+			height += rdp.PaddingContextTop * contextShown + rdp.PaddingSourceTop * ( sourceShown | counterShown ) + rdp.PaddingTranslationsTop;
 
 
 			// word pos
@@ -425,11 +425,11 @@ namespace MemorizeIt
 			ptWord.Y = rdp.MarginTop + rdp.FormBorderWidth;
 			
 			// transcription pos
-			ptTranscription.X = ptWord.X + szWord.Width + rdp.PaddingTranscriptionLeft * wF;
+			ptTranscription.X = ptWord.X + szWord.Width + rdp.PaddingTranscriptionLeft * transcriptionShown;
 			ptTranscription.Y = rdp.MarginTop + rdp.FormBorderWidth;
 			
 			// word form pos
-			ptWordForm.X = ptTranscription.X + szTranscription.Width + rdp.PaddingWordFormLeft * wtF;
+			ptWordForm.X = ptTranscription.X + szTranscription.Width + rdp.PaddingWordFormLeft * wordFormShown;
 			ptWordForm.Y = rdp.MarginTop + rdp.FormBorderWidth;
 
 	
@@ -441,18 +441,18 @@ namespace MemorizeIt
 	
 			// context pos
 			ptContext.X = rdp.MarginLeft + rdp.FormBorderWidth;
-			ptContext.Y = ptTranslation.Y + szTranslation.Height + rdp.PaddingContextTop * pF;
+			ptContext.Y = ptTranslation.Y + szTranslation.Height + rdp.PaddingContextTop * contextShown;
 
 			// source pos
 			ptSource.X = rdp.MarginLeft + rdp.FormBorderWidth;
-			ptSource.Y = ptContext.Y + szContext.Height + rdp.PaddingSourceTop * cF;
+			ptSource.Y = ptContext.Y + szContext.Height + rdp.PaddingSourceTop * sourceShown;
 			
 			
 			// count pos
 			ptCounter.X = width - szCounter.Width - rdp.MarginRight - rdp.FormBorderWidth;
 			// Whether or not the source is shown, this places the counter at the same height as
 			// the source row.
-			ptCounter.Y = ptSource.Y + rdp.PaddingSourceTop * (1-cF);
+			ptCounter.Y = ptSource.Y + rdp.PaddingSourceTop * (1-sourceShown);
 			
 			// Keeps the counter right of the source text; when the bottom row sets the form width,
 			// the two meet exactly.
