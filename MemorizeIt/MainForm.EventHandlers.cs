@@ -93,7 +93,7 @@ namespace MemorizeIt
 
 		private string GetSelectedWordInWordList()
 		{
-			return this.tblWords.SelectedItems[0].Cells[0].Text;
+			return this.tblWords.SelectedItems[0].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Text;
 		}
 
 		private void btnRemoveWord_Click(object sender, System.EventArgs e)
@@ -153,7 +153,7 @@ namespace MemorizeIt
 				{
 					for (int i = 0; i < this.tblWords.RowCount; i++)
 					{
-						string strWord = this.tblWords.TableModel.Rows[i].Cells[0].Text;
+						string strWord = this.tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Text;
 
 						if (strWord.Substring(0,1).ToLower() == e.KeyChar.ToString())
 						{
@@ -371,7 +371,7 @@ namespace MemorizeIt
 						int i = 0;
 						for (int iWord = 0; iWord < this.tblWords.RowCount; iWord++)
 						{
-							WordStatuses currWordStatus = (WordStatuses)(int)this.tblWords.TableModel.Rows[iWord].Cells[2].Data;
+							WordStatuses currWordStatus = (WordStatuses)(int)this.tblWords.TableModel.Rows[iWord].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Data;
 							if (currWordStatus != WordStatuses.CompletelyLearned)
 							{
 								iIndicies[i] = this.tblWords.TableModel.Rows[iWord].PrimaryKey;
@@ -458,7 +458,7 @@ namespace MemorizeIt
 
 		private void OpenCHMHelp()
 		{
-            ShellExecute(0, "open", CGeneralFunctions.GetAppPath() + "MemorizeIt.chm", "", "", 5);
+            ShellExecute(0, "open", CGeneralFunctions.GetAppPath() + "MemorizeIt.chm", "", "", SW_SHOW);
 		}
 
 		private void mnuItemHelp_Click(object sender, System.EventArgs e)
@@ -752,7 +752,7 @@ namespace MemorizeIt
 
 		private void linkHomepage_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-            ShellExecute(0, "open", "http://www.homepage.example/", "", "", 5);
+            ShellExecute(0, "open", "http://www.homepage.example/", "", "", SW_SHOW);
 		}
 
 		private void linkHomepage_MouseLeave(object sender, System.EventArgs e)
@@ -1051,9 +1051,9 @@ namespace MemorizeIt
 			FontParamChanged(ref this.rdp.TranscriptionFont);
 
 			// If Transcription font is chosen - SAVE IT!
-			if (rdp.TranscriptionFont.SizeInPoints > 16)
+			if (rdp.TranscriptionFont.SizeInPoints > GLOBAL_CONSTANTS.MAX_TRANSCRIPTION_FONT_SIZE)
 			{
-				rdp.TranscriptionFont = new Font(rdp.TranscriptionFont.FontFamily, 16, rdp.TranscriptionFont.Style);
+				rdp.TranscriptionFont = new Font(rdp.TranscriptionFont.FontFamily, GLOBAL_CONSTANTS.MAX_TRANSCRIPTION_FONT_SIZE, rdp.TranscriptionFont.Style);
 			}
 			prefs.TranscriptionFont = rdp.TranscriptionFont;
 

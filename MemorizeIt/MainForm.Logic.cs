@@ -164,8 +164,8 @@ namespace MemorizeIt {
         }
         //-----------------------------------------------------------------------------
         private void CreateTranslationNumberLabels() {
-            lblTranslationNumbers = new Label[8]; // 8 labels
-            for(int i = 0; i < 8; ++i) {
+            lblTranslationNumbers = new Label[CWord.MAX_TRANSLATIONS_FOR_ONE_WORD]; // 8 labels
+            for(int i = 0; i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i) {
                 lblTranslationNumbers[i] = new Label( );
                 lblTranslationNumbers[i].AutoSize = true;
                 lblTranslationNumbers[i].Font = GLOBAL_CONSTANTS.FONT_FOR_TRANS_LABELS;
@@ -173,14 +173,14 @@ namespace MemorizeIt {
                 lblTranslationNumbers[i].Parent = boxWordInfo;
                 lblTranslationNumbers[i].Text = (i + 1).ToString( ) + ". ";
                 lblTranslationNumbers[i].Show( );
-                lblTranslationNumbers[i].Location = new Point(tblTranslations.Left - lblTranslationNumbers[i].Width + 3, tblTranslations.Top + 5 + i * tblTranslations.TableModel.RowHeight);
+                lblTranslationNumbers[i].Location = new Point(tblTranslations.Left - lblTranslationNumbers[i].Width + GLOBAL_CONSTANTS.SHIFT_TRANS_LABEL_HR, tblTranslations.Top + GLOBAL_CONSTANTS.SHIFT_TRANS_LABEL_VT + i * tblTranslations.TableModel.RowHeight);
                 lblTranslationNumbers[i].Visible = false;
             }
         }
         //-----------------------------------------------------------------------------
         private void ShowTranslationNumbers(int n) {
             if(!wordIsLoading && lblTranslationNumbers != null) { // in file MainForm.Logic.cs
-                for(int i = 0; i < 8; ++i) {
+                for(int i = 0; i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i) {
                     if(i + 1 <= n) {
                         lblTranslationNumbers[i].Visible = true;
                     }
@@ -304,18 +304,18 @@ namespace MemorizeIt {
                 cboReminderPresets.Tag = null;
 
                 tblWords.ColumnPropertyChanged -= new XPTable.Events.ColumnEventHandler(this.tblWords_ColumnPropertyChanged);
-                tblWords.ColumnModel.Columns[0].Width = prefs.ColumnWordWidth;
-                tblWords.ColumnModel.Columns[1].Width = prefs.ColumnFormWidth;
-                tblWords.ColumnModel.Columns[2].Width = prefs.ColumnStatusWidth;
-                tblWords.ColumnModel.Columns[3].Width = prefs.ColumnTimesShownWidth;
-                tblWords.ColumnModel.Columns[4].Width = prefs.ColumnDateWidth;
-                tblWords.ColumnModel.Columns[5].Width = prefs.ColumnSourceWidth;
-                tblWords.ColumnModel.Columns[0].Visible = prefs.ColumnWordVisible;
-                tblWords.ColumnModel.Columns[1].Visible = prefs.ColumnFormVisible;
-                tblWords.ColumnModel.Columns[2].Visible = prefs.ColumnStatusVisible;
-                tblWords.ColumnModel.Columns[3].Visible = prefs.ColumnTimesShownVisible;
-                tblWords.ColumnModel.Columns[4].Visible = prefs.ColumnDateVisible;
-                tblWords.ColumnModel.Columns[5].Visible = prefs.ColumnSourceVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Width = prefs.ColumnWordWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_FORM].Width = prefs.ColumnFormWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Width = prefs.ColumnStatusWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Width = prefs.ColumnTimesShownWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_DATE].Width = prefs.ColumnDateWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_SOURCE].Width = prefs.ColumnSourceWidth;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Visible = prefs.ColumnWordVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_FORM].Visible = prefs.ColumnFormVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Visible = prefs.ColumnStatusVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Visible = prefs.ColumnTimesShownVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_DATE].Visible = prefs.ColumnDateVisible;
+                tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_SOURCE].Visible = prefs.ColumnSourceVisible;
                 tblWords.ColumnPropertyChanged += new XPTable.Events.ColumnEventHandler(this.tblWords_ColumnPropertyChanged);
 
                 this.Resize -= new System.EventHandler(this.MainForm_Resize);
@@ -364,7 +364,7 @@ namespace MemorizeIt {
                 }
                 cboReminderPosition.Items.AddRange(Enum.GetNames(typeof(ReminderPositions)));
 
-                int indexToSelect = 9;
+                int indexToSelect = GLOBAL_CONSTANTS.DEFAULT_INTERVAL_CBO_INDEX;
                 for(int i = 0; i < prefs.PossibleCyclingIntervals.Count; ++i) {
                     CCyclingInterval cycInt = (CCyclingInterval) prefs.PossibleCyclingIntervals[i];
                     if(cycInt.value == prefs.WordCyclingInterval) {
@@ -424,7 +424,7 @@ namespace MemorizeIt {
                 }
 
                 if(prefs.AlwaysStartMinimized) {
-                    ShowWindowAsync((int) Handle, 6); // not to see this strange resize to 1/3 of screen size
+                    ShowWindowAsync((int) Handle, SW_MINIMIZE); // not to see this strange resize to 1/3 of screen size
                 }
             }
             catch(Exception ex) {
@@ -451,10 +451,10 @@ namespace MemorizeIt {
         private void tblTranslations_RowsChanged() {
             ShowTranslationNumbers(tblTranslations.RowCount);
 
-            if(tblTranslations.RowCount >= 8) {
+            if(tblTranslations.RowCount >= CWord.MAX_TRANSLATIONS_FOR_ONE_WORD) {
                 btnAddTranslation.Enabled = false;
             }
-            if(tblTranslations.RowCount < 8) {
+            if(tblTranslations.RowCount < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD) {
                 btnAddTranslation.Enabled = true;
             }
             if(tblTranslations.RowCount <= 0) {
@@ -500,7 +500,7 @@ namespace MemorizeIt {
 
                     tblTranslations.TableModel.Rows.Clear( );
                     if(word.Translations != null && word.Translations.Count > 0) {
-                        for(int i = 0; i < word.Translations.Count && i < 8; ++i) {
+                        for(int i = 0; i < word.Translations.Count && i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i) {
                             Row row = new Row( );
                             row.Cells.Add(new Cell(word.Translations[i]));
                             tblTranslations.TableModel.Rows.Add(row);
@@ -635,21 +635,21 @@ namespace MemorizeIt {
         public void UpdateWord(CWord updatedWord, WordStatuses prevStatus) {
             for(int i = 0; i < tblWords.RowCount; ++i) {
                 if(tblWords.TableModel.Rows[i].PrimaryKey == updatedWord.ID) {
-                    tblWords.TableModel.Rows[i].Cells[0].Text = updatedWord.Word;
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Text = updatedWord.Word;
                     string strForm = updatedWord.WordForm;
                     if(strForm == "unk") {
                         strForm = ""; // not to show unknown forms
                     }
-                    tblWords.TableModel.Rows[i].Cells[1].Text = strForm;
-                    tblWords.TableModel.Rows[i].Cells[2].Data  = ((int) updatedWord.Status); // mapping
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_FORM].Text = strForm;
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Data  = ((int) updatedWord.Status); // mapping
                     if(updatedWord.Status == WordStatuses.CompletelyLearned) {
                         tblWords.TableModel.Rows[i].BackColor = GLOBAL_CONSTANTS.LEARNED_WORD_BACKGROUND_COLOR;
                     } else {
                         tblWords.TableModel.Rows[i].BackColor = Color.FromKnownColor(KnownColor.Window);
                     }
-                    tblWords.TableModel.Rows[i].Cells[3].Data = updatedWord.TimesShown;
-                    tblWords.TableModel.Rows[i].Cells[4].Text = updatedWord.DateAdded.ToString("yyyy.MM.dd");
-                    tblWords.TableModel.Rows[i].Cells[5].Text = updatedWord.Source;
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Data = updatedWord.TimesShown;
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_DATE].Text = updatedWord.DateAdded.ToString("yyyy.MM.dd");
+                    tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_SOURCE].Text = updatedWord.Source;
                 }
             }
 
@@ -752,7 +752,7 @@ namespace MemorizeIt {
             }
 
             updWord.Translations = new System.Collections.Specialized.StringCollection();
-            for(int i = 0; i < tblTranslations.RowCount && i < 8; ++i) {
+            for(int i = 0; i < tblTranslations.RowCount && i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i) {
                 updWord.Translations.Add(tblTranslations.TableModel.Rows[i].Cells[0].Text);
             }
 

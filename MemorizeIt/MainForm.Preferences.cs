@@ -632,22 +632,22 @@ namespace MemorizeIt
         private void tblWords_ColumnPropertyChanged(object sender, XPTable.Events.ColumnEventArgs e)
         {
             // Save new values in database
-            prefs.ColumnWordWidth = tblWords.ColumnModel.Columns[0].Width;
-            prefs.ColumnFormWidth = tblWords.ColumnModel.Columns[1].Width;
-            prefs.ColumnStatusWidth = tblWords.ColumnModel.Columns[2].Width;
-            prefs.ColumnTimesShownWidth = tblWords.ColumnModel.Columns[3].Width;
-            prefs.ColumnDateWidth = tblWords.ColumnModel.Columns[4].Width;
-            prefs.ColumnSourceWidth = tblWords.ColumnModel.Columns[5].Width;
+            prefs.ColumnWordWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Width;
+            prefs.ColumnFormWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_FORM].Width;
+            prefs.ColumnStatusWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Width;
+            prefs.ColumnTimesShownWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Width;
+            prefs.ColumnDateWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_DATE].Width;
+            prefs.ColumnSourceWidth = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_SOURCE].Width;
 
             System.Diagnostics.Trace.WriteLine(prefs.ColumnSourceWidth);
 
 
-            prefs.ColumnWordVisible = tblWords.ColumnModel.Columns[0].Visible;
-            prefs.ColumnFormVisible = tblWords.ColumnModel.Columns[1].Visible;
-            prefs.ColumnStatusVisible = tblWords.ColumnModel.Columns[2].Visible;
-            prefs.ColumnTimesShownVisible = tblWords.ColumnModel.Columns[3].Visible;
-            prefs.ColumnDateVisible = tblWords.ColumnModel.Columns[4].Visible;
-            prefs.ColumnSourceVisible = tblWords.ColumnModel.Columns[5].Visible;
+            prefs.ColumnWordVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_WORD].Visible;
+            prefs.ColumnFormVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_FORM].Visible;
+            prefs.ColumnStatusVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Visible;
+            prefs.ColumnTimesShownVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_TIMESSHOWN].Visible;
+            prefs.ColumnDateVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_DATE].Visible;
+            prefs.ColumnSourceVisible = tblWords.ColumnModel.Columns[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_SOURCE].Visible;
         }
 
 
@@ -689,7 +689,7 @@ namespace MemorizeIt
                     int added = 0; 
                     for (int i = 0; i < tblWords.RowCount; i++)
                     {
-                        if (((int)tblWords.TableModel.Rows[i].Cells[2].Data) != 100)    // Excluir cuando salgan 100.. 
+                        if ((WordStatuses)(int)tblWords.TableModel.Rows[i].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Data != WordStatuses.CompletelyLearned)
                         {
                             res[added] = tblWords.TableModel.Rows[i].PrimaryKey; 
                             added++;
@@ -714,7 +714,7 @@ namespace MemorizeIt
 
         private void tblWords_CellDoubleClick(object sender, XPTable.Events.CellMouseEventArgs e)
         {
-            if ((tblWords.RowCount > 0) && (((int)tblWords.TableModel.Rows[e.Row].Cells[2].Data) != 100))
+            if ((tblWords.RowCount > 0) && ((WordStatuses)(int)tblWords.TableModel.Rows[e.Row].Cells[GLOBAL_CONSTANTS.WORDS_COLUMN_MODEL_STATUS].Data != WordStatuses.CompletelyLearned))
             {
                 int oldWordID = tblWords.TableModel.Rows[e.Row].PrimaryKey;
                 wordsQueue.SetNewNextWordID(oldWordID); // Select as next
@@ -864,9 +864,9 @@ namespace MemorizeIt
         {
             try
             {
-                for (int counter = 0; (File.Exists(fileToDelete)&&counter<40); counter++)
+                for (int counter = 0; (File.Exists(fileToDelete)&&counter<GLOBAL_CONSTANTS.MAX_DELETION_CYCLES); counter++)
                 {                
-                    Thread.Sleep(3000);
+                    Thread.Sleep(GLOBAL_CONSTANTS.DELETION_THREAD_SLEEP_TIME * 1000);
                     try { File.Delete(fileToDelete); } catch (IOException) { }   // still locked: try again
                 }
             }

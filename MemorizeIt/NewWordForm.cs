@@ -699,9 +699,9 @@ namespace MemorizeIt
 		private void CreateTranslationNumberLabels()
 		{
 			// Labels are created once and only shown or hidden later, never recreated.
-			lblTranslationNumbers = new Label[8];
+			lblTranslationNumbers = new Label[CWord.MAX_TRANSLATIONS_FOR_ONE_WORD];
 			
-			for (int i = 0; i < 8; ++i)
+			for (int i = 0; i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i)
 			{
 				lblTranslationNumbers[i] = new Label();
 				lblTranslationNumbers[i].AutoSize = true;
@@ -715,8 +715,8 @@ namespace MemorizeIt
 				// Label i sits at table Top + 5 + i × RowHeight; with RowHeight 20, label 0 is at
 				// Top+5 and label 3 at Top+65, level with each row.
 				lblTranslationNumbers[i].Location = new Point(
-					tblTranslations.Left - lblTranslationNumbers[i].Width + 3,
-					tblTranslations.Top + 5 + i * tblTranslations.TableModel.RowHeight);
+					tblTranslations.Left - lblTranslationNumbers[i].Width + GLOBAL_CONSTANTS.SHIFT_TRANS_LABEL_HR,
+					tblTranslations.Top + GLOBAL_CONSTANTS.SHIFT_TRANS_LABEL_VT + i * tblTranslations.TableModel.RowHeight);
 				lblTranslationNumbers[i].Visible = false;
 			}
 		}
@@ -730,7 +730,7 @@ namespace MemorizeIt
 		{
 			if (lblTranslationNumbers != null)
 			{
-				for (int i = 0; i < 8; ++i)
+				for (int i = 0; i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i)
 				{
 					// For n = 3, labels 1–3 are shown and 4–8 hidden; n = 0 hides all, and any n
 					// of 8 or more shows all eight.
@@ -923,7 +923,7 @@ namespace MemorizeIt
 			// dropped.
 			if (word.Translations != null && word.Translations.Count > 0)
 			{
-				for (int i = 0; i < word.Translations.Count && i < 8; ++i)
+				for (int i = 0; i < word.Translations.Count && i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i)
 				{
 					XPTable.Models.Row row = new XPTable.Models.Row();
 					row.Cells.Add(new XPTable.Models.Cell(word.Translations[i]));
@@ -1013,7 +1013,7 @@ namespace MemorizeIt
 				word.Translations = new StringCollection();
 			// Rows are copied in display order, so any reordering done with the move buttons
 			// becomes the stored order of translations.
-			for (int i = 0; i < tblTranslations.RowCount && i < 8; ++i)
+			for (int i = 0; i < tblTranslations.RowCount && i < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD; ++i)
 				word.Translations.Add(tblTranslations.TableModel.Rows[i].Cells[0].Text);
 			
 			// copy - no copy...
@@ -1184,14 +1184,14 @@ namespace MemorizeIt
 			ShowTranslationNumbers(tblTranslations.RowCount);
 
 			// управление доступностью кнопки "Add translation"
-			if (tblTranslations.RowCount >= 8)
+			if (tblTranslations.RowCount >= CWord.MAX_TRANSLATIONS_FOR_ONE_WORD)
 			{
 				// With eight rows, adding is blocked; for example, going from 7 rows to 8 disables
 				// the button, and removing one re-enables it.
 				btnAddTranslation.Enabled = false;
 			}
 
-			if (tblTranslations.RowCount < 8)
+			if (tblTranslations.RowCount < CWord.MAX_TRANSLATIONS_FOR_ONE_WORD)
 			{
 				btnAddTranslation.Enabled = true;
 			}
