@@ -148,14 +148,11 @@ namespace MemorizeIt
                 if (comm.ExecuteNonQuery() == 1)
                 {
                     comm.CommandText = "SELECT @@Identity";
-                    int id = (int)comm.ExecuteScalar();
-                    word.ID = id;
-                    comm = null;
+                    word.ID = (int)comm.ExecuteScalar();
                     return InsertWordErrors.Success;
                 }
                 else
                 {
-                    comm = null;
                     return InsertWordErrors.UnknownError;
                 }
             }
@@ -181,12 +178,10 @@ namespace MemorizeIt
 
                 if (comm.ExecuteNonQuery() == 1)
                 {
-                    comm = null;
                     return true;
                 }
                 else
                 {
-                    comm = null;
                     return false;
                 }
             }
@@ -210,12 +205,10 @@ namespace MemorizeIt
 
                 if (comm.ExecuteNonQuery() == 1)
                 {
-                    comm = null;
                     return true;
                 }
                 else
                 {
-                    comm = null;
                     return false;
                 }
             }
@@ -237,12 +230,10 @@ namespace MemorizeIt
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
                 if (comm.ExecuteNonQuery() >= 0)
                 {
-                    comm = null;
                     return true;
                 }
                 else
                 {
-                    comm = null;
                     return false;
                 }
             }
@@ -276,12 +267,10 @@ namespace MemorizeIt
 
                 if (comm.ExecuteNonQuery() == 1)
                 {
-                    comm = null;                    
                     return UpdateWordErrors.Success;
                 }
                 else
                 {
-                    comm = null;
                     return UpdateWordErrors.FailedToUpdate;
                 }
             }
@@ -360,7 +349,6 @@ namespace MemorizeIt
                 }
                 oneRow.Close();
                 
-                comm = null;
                 return word;
                 
             }
@@ -394,7 +382,6 @@ namespace MemorizeIt
                 }
                 oneRow.Close();
 
-                comm = null;
                 return allRows;
             }
             catch (Exception Ex)
@@ -413,16 +400,14 @@ namespace MemorizeIt
                 string sqlCommand = "UPDATE words SET status = @Status;";
 
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
-                comm.Parameters.Add("@Status", OleDbType.Integer).Value = (int)((byte)newStatus);
+                comm.Parameters.Add("@Status", OleDbType.Integer).Value = (int)newStatus;
 
                 if (comm.ExecuteNonQuery() >= 0)
                 {
-                    comm = null;
                     return true;
                 }
                 else
                 {
-                    comm = null;
                     return false;
                 }
             }
@@ -439,7 +424,7 @@ namespace MemorizeIt
             LastErrorDescription = "";
             try
             {
-                string sqlCommand = string.Format("SELECT source, date_added FROM words ORDER BY date_added DESC;");
+                string sqlCommand = "SELECT source, date_added FROM words ORDER BY date_added DESC;";
                 OleDbCommand comm = new OleDbCommand(sqlCommand, dbConnection);
 
                 OleDbDataReader oneRow = comm.ExecuteReader();
@@ -457,7 +442,6 @@ namespace MemorizeIt
                     }
                 }
                 oneRow.Close();
-                comm = null;
                 return result;
             }
             catch (Exception Ex)

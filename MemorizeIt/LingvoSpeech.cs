@@ -87,7 +87,7 @@ namespace MemorizeIt
 
                 SpeechDataInfo speechData = (SpeechDataInfo)speechDatabase.words[wordToPronounce];
                 int res = PronounceWord(speechDatabase.lingvoDictFilename, speechDatabase.oggBase, speechData.pcmPosition, speechData.pcmLen);
-                return (res == 0) ? false : true;
+                return res != 0;
             }
 
             return false;
@@ -213,7 +213,7 @@ namespace MemorizeIt
 
                     UInt32 pcmPos = br.ReadUInt32();
 
-                    byte ff = br.ReadByte();
+                    br.ReadByte();                  // 0xff
 
                     UInt32 pcmLen = br.ReadUInt32();
 

@@ -358,7 +358,7 @@ namespace MemorizeIt
 
 				// If the next word should be selected randomly then generate new order
 				#region Fill the Queue again with new random order
-				if ((int)prefs.ShowOrder == (int)WordsShowOrder.Random)
+				if (prefs.ShowOrder == WordsShowOrder.Random)
 				{	
 					int[] iIndicies = null; 
 
@@ -381,7 +381,7 @@ namespace MemorizeIt
 						
 						if (i > 0)
 						{
-							int[] tempIndicies = (int[]) Array.CreateInstance(typeof(int), i);
+							int[] tempIndicies = new int[i];
 							Array.Copy(iIndicies, tempIndicies, i);
 							iIndicies = tempIndicies;
 

@@ -707,27 +707,21 @@ namespace MemorizeIt {
 
             if(radNoun.Checked) {
                 updWord.WordForm = "n";
-                string phantomToAvoidWarning = LM.ResMan.GetString("NOUN"); // just for searching MMDX in resources
             }
             else if(radVerb.Checked) {
                 updWord.WordForm = "v";
-                string phantomToAvoidWarning = LM.ResMan.GetString("VERB"); // just for searching MMDX in resources
             }
             else if(radAdverb.Checked) {
                 updWord.WordForm = "adv";
-                string phantomToAvoidWarning = LM.ResMan.GetString("ADVERB"); // just for searching MMDX in resources
             }
             else if(radAdjective.Checked) {
                 updWord.WordForm = "adj";
-                string phantomToAvoidWarning = LM.ResMan.GetString("ADJECTIVE"); // just for searching MMDX in resources
             }
             else if(radIdiom.Checked) {
                 updWord.WordForm = "i";
-                string phantomToAvoidWarning = LM.ResMan.GetString("IDIOM"); // just for searching MMDX in resources
             }
             else if(radOther.Checked) {
                 updWord.WordForm = "unk";
-                string phantomToAvoidWarning = LM.ResMan.GetString("UNKNOWN_FORM"); // just for searching MMDX in resources
             }
 
             updWord.Source = cboSource.Text;

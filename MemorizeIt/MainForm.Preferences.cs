@@ -418,8 +418,7 @@ namespace MemorizeIt
             // Pronounce selected word using Lingvo or another engine
             if (tblWords.SelectedItems.Length > 0)
             {
-                string w = GetSelectedWordInWordList();
-                lingvoSpeechManager.PronounceWord(w); 
+                lingvoSpeechManager.PronounceWord(GetSelectedWordInWordList());
             }
 
             tblWords.Focus(); // Remove this line is you want the Form to keep the focus
@@ -697,7 +696,7 @@ namespace MemorizeIt
                     }
                     if (added > 0)
                     {
-                        int[] tmp = (int[])Array.CreateInstance(typeof(int), added);
+                        int[] tmp = new int[added];
                         Array.Copy(res, tmp, added); 
                         wordsQueue.Sort(tmp); 
                     }

@@ -782,9 +782,9 @@ namespace MemorizeIt
 				btnRemoveTranslation.Enabled = true;
 
 				// move buttons:
-				if (((int)tblTranslations.SelectedIndicies[0]) > 0)
+				if (tblTranslations.SelectedIndicies[0] > 0)
 					btnMoveUp.Enabled = true;
-				if (((int)tblTranslations.SelectedIndicies[0]) < (tblTranslations.RowCount - 1))
+				if (tblTranslations.SelectedIndicies[0] < (tblTranslations.RowCount - 1))
 					btnMoveDown.Enabled = true;
 			}
 		}
@@ -1389,8 +1389,7 @@ namespace MemorizeIt
 			if (mainForm.lingvoSpeechManager == null)
 				return;
 
-			string strWord = txtWord.Text;
-			mainForm.lingvoSpeechManager.PronounceWord(strWord);
+			mainForm.lingvoSpeechManager.PronounceWord(txtWord.Text);
 			txtWord.Focus();
 		}
 

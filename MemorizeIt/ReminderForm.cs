@@ -41,14 +41,12 @@ namespace MemorizeIt
 		/// </summary>
 		public string GetString( string resName )
 		{
- 			string result = rm.GetString( resName );
-			return result;
+			return rm.GetString( resName );
 		}
 		
 		public object GetObject( string resName )
 		{
- 			object result = rm.GetObject( resName );
-			return result;
+			return rm.GetObject( resName );
 		}
 	}
 
