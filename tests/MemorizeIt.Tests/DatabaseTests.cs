@@ -4,7 +4,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>CWordsDatabase on a copy of template.dat: the rules the dictionary jobs rest on.</summary>
+    /// <summary>CWordsDatabase on a copy of template.dat: the rules that the dictionaries rest on.</summary>
     public class DatabaseTests : IDisposable
     {
         private readonly string file = Path.Combine(Path.GetTempPath(), "memorizeit-test-" + Guid.NewGuid() + ".mdb");

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Job 6: creating, switching to, mirroring and deleting dictionaries.</summary>
+    /// <summary>Creating, switching to, mirroring and deleting dictionaries.</summary>
     public class DictionaryTests : AppTest
     {
         private static void Name(Form dialog, string name)

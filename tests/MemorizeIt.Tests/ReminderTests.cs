@@ -4,7 +4,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Job 7: the reminder shows the queued words and the clicks on it change their status.</summary>
+    /// <summary>The reminder shows the queued words and the clicks on it change their status.</summary>
     public class ReminderTests : AppTest
     {
         private static void ShowNow(MainForm f)

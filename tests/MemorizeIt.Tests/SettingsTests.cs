@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Jobs 8, 9 and 13: the reminder's display settings, the general settings, and their keeping.</summary>
+    /// <summary>The reminder's display settings, the general settings, and their keeping.</summary>
     public class SettingsTests : AppTest
     {
         private static void ReminderTab(MainForm f)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Job 10: a sound dictionary (Sound*.dat) is indexed, and its words are pronounced.</summary>
+    /// <summary>A sound dictionary (Sound*.dat) is indexed, and its words are pronounced.</summary>
     public class SpeechTests : AppTest
     {
         private readonly string data;

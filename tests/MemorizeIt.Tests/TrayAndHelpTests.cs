@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Jobs 11 and 12: the tray, and the help and homepage handed to the system's opener.</summary>
+    /// <summary>The tray, and the help and homepage handed to the system's opener.</summary>
     public class TrayAndHelpTests : AppTest
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MemorizeIt.Tests
 {
-    /// <summary>Jobs 2 to 5: browsing, editing, removing and adding words in the main window.</summary>
+    /// <summary>Browsing, editing, removing and adding words in the main window.</summary>
     public class WordListTests : AppTest
     {
         private static int RowOf(MainForm f, string word)
