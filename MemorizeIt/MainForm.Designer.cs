@@ -20,7 +20,7 @@ namespace MemorizeIt
         private System.Windows.Forms.ToolStripMenuItem mnuItemSetNewStatusToAll;
         private System.Windows.Forms.ToolStripMenuItem mnuItemSetBeingCheckedStatusToAll;
         private System.Windows.Forms.ToolStripMenuItem mnuItemSetLearnedStatusToAll;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem mnuItemRemoveAll;
         private System.Windows.Forms.ToolStripMenuItem mnuItemPreferences;
         private System.Windows.Forms.ToolStripMenuItem mnuItemHelp;
@@ -31,7 +31,7 @@ namespace MemorizeIt
         private System.Windows.Forms.ToolStripMenuItem mnuItemShowNow;
         private System.Windows.Forms.LinkLabel linkHomepage;
         private System.Windows.Forms.Label lblProgramVersion;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label lblAuthor;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.FontDialog fontDialog;
         private System.Windows.Forms.ColorDialog colorDialog;
@@ -179,7 +179,7 @@ namespace MemorizeIt
         public System.Windows.Forms.Label lblBackgroundWidth;
         public System.Windows.Forms.Label lblOpacity;
         public System.Windows.Forms.NumericUpDown numOpacity;
-        public System.Windows.Forms.Label label46;
+        public System.Windows.Forms.Label lblOpacityPercent;
         public System.Windows.Forms.Label lblHideReminderAfter;
         public System.Windows.Forms.NumericUpDown numHideDelay;
         public System.Windows.Forms.Label lblMiliseconds;

@@ -34,7 +34,7 @@ namespace MemorizeIt
             mnuItemSetNewStatusToAll = new ToolStripMenuItem();
             mnuItemSetBeingCheckedStatusToAll = new ToolStripMenuItem();
             mnuItemSetLearnedStatusToAll = new ToolStripMenuItem();
-            toolStripMenuItem1 = new ToolStripSeparator();
+            toolStripSeparator4 = new ToolStripSeparator();
             mnuItemRemoveAll = new ToolStripMenuItem();
             tmWordsList = new XPTable.Models.TableModel();
             btnRemoveWord = new Button();
@@ -158,7 +158,7 @@ namespace MemorizeIt
             label17 = new Label();
             numMarginLeft = new NumericUpDown();
             grpFontsAndColors = new GroupBox();
-            label46 = new Label();
+            lblOpacityPercent = new Label();
             lblOpacity = new Label();
             numOpacity = new NumericUpDown();
             lblBorderWidth = new Label();
@@ -206,7 +206,7 @@ namespace MemorizeIt
             lblSpecialThanks = new Label();
             lblProgramVersion = new Label();
             pictureBox1 = new PictureBox();
-            label15 = new Label();
+            lblAuthor = new Label();
             lblIdeaAndProgramming = new Label();
             lblHomepage = new Label();
             linkHomepage = new LinkLabel();
@@ -563,7 +563,7 @@ namespace MemorizeIt
                 mnuItemSetNewStatusToAll,
                 mnuItemSetBeingCheckedStatusToAll,
                 mnuItemSetLearnedStatusToAll,
-                toolStripMenuItem1,
+                toolStripSeparator4,
                 mnuItemRemoveAll});
             mnuWordsList.Name = "mnuWordsList";
             mnuWordsList.Size = new Size(360, 98);
@@ -592,10 +592,10 @@ namespace MemorizeIt
             mnuItemSetLearnedStatusToAll.Text = "Поставить всем словам статус \"Изучено\"";
             mnuItemSetLearnedStatusToAll.Click += new EventHandler(mnuItemSetLearnedStatusToAll_Click);
             //
-            // toolStripMenuItem1
+            // toolStripSeparator4
             //
-            toolStripMenuItem1.Name = "toolStripMenuItem1";
-            toolStripMenuItem1.Size = new Size(356, 6);
+            toolStripSeparator4.Name = "toolStripSeparator4";
+            toolStripSeparator4.Size = new Size(356, 6);
             //
             // mnuItemRemoveAll
             //
@@ -2226,7 +2226,7 @@ namespace MemorizeIt
             // grpFontsAndColors
             //
             grpFontsAndColors.Anchor = AnchorStyles.None;
-            grpFontsAndColors.Controls.Add(label46);
+            grpFontsAndColors.Controls.Add(lblOpacityPercent);
             grpFontsAndColors.Controls.Add(lblOpacity);
             grpFontsAndColors.Controls.Add(numOpacity);
             grpFontsAndColors.Controls.Add(lblBorderWidth);
@@ -2278,15 +2278,15 @@ namespace MemorizeIt
             grpFontsAndColors.TabStop = false;
             grpFontsAndColors.Text = "Шрифты, цвета и графические параметры:";
             //
-            // label46
+            // lblOpacityPercent
             //
-            label46.AutoSize = true;
-            label46.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            label46.Location = new Point(385, 510);
-            label46.Name = "label46";
-            label46.Size = new Size(18, 13);
-            label46.TabIndex = 91;
-            label46.Text = "%";
+            lblOpacityPercent.AutoSize = true;
+            lblOpacityPercent.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
+            lblOpacityPercent.Location = new Point(385, 510);
+            lblOpacityPercent.Name = "lblOpacityPercent";
+            lblOpacityPercent.Size = new Size(18, 13);
+            lblOpacityPercent.TabIndex = 91;
+            lblOpacityPercent.Text = "%";
             //
             // lblOpacity
             //
@@ -2908,7 +2908,7 @@ namespace MemorizeIt
             tabHelp.Controls.Add(lblSpecialThanks);
             tabHelp.Controls.Add(lblProgramVersion);
             tabHelp.Controls.Add(pictureBox1);
-            tabHelp.Controls.Add(label15);
+            tabHelp.Controls.Add(lblAuthor);
             tabHelp.Controls.Add(lblIdeaAndProgramming);
             tabHelp.Controls.Add(lblHomepage);
             tabHelp.Controls.Add(linkHomepage);
@@ -2964,16 +2964,16 @@ namespace MemorizeIt
             pictureBox1.TabIndex = 6;
             pictureBox1.TabStop = false;
             //
-            // label15
+            // lblAuthor
             //
-            label15.Anchor = AnchorStyles.None;
-            label15.AutoSize = true;
-            label15.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            label15.Location = new Point(425, 509);
-            label15.Name = "label15";
-            label15.Size = new Size(166, 13);
-            label15.TabIndex = 5;
-            label15.Text = "Ivan Petrov (author@mail.example)";
+            lblAuthor.Anchor = AnchorStyles.None;
+            lblAuthor.AutoSize = true;
+            lblAuthor.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
+            lblAuthor.Location = new Point(425, 509);
+            lblAuthor.Name = "lblAuthor";
+            lblAuthor.Size = new Size(166, 13);
+            lblAuthor.TabIndex = 5;
+            lblAuthor.Text = "Ivan Petrov (author@mail.example)";
             //
             // lblIdeaAndProgramming
             //

@@ -1019,7 +1019,7 @@ namespace MemorizeIt
 			// copy - no copy...
 			bool fCopy = (mainForm.cboCurrentDictionary.SelectedIndex != cboDictionary.SelectedIndex);
 
-			// Open а mirror dictionary:   
+			// Open a mirror dictionary:   
 			string strPreviousPathToDB = CGeneralFunctions.GetAppPath() + "Databases/" + mainForm.prefs.DatabaseFilename;
 			// The target path is built from the combo's display text plus ".mdb" in the Databases
 			// folder, while copy mode is decided by comparing the selected index of this combo
@@ -1045,7 +1045,7 @@ namespace MemorizeIt
 				}
 			}
 
-			// Insert à word into the mirror dictionary...
+			// Insert a word into the mirror dictionary...
 			InsertWordErrors err = mainForm.wdb.InsertWord(word);
 			
 			// The original database is reopened before the insert result is checked, so the main
